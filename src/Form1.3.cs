@@ -5,13 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DT_EasySkin;
-using Everest;
-using IPoker;
-using IPokerActions;
-using IPokerActionsParty;
-using PartyPoker;
-using Uriel;
 using Scanner.Properties;
 
 namespace Scanner
@@ -60,6 +53,14 @@ namespace Scanner
             {
                 return;
             }
+            InitializeLicensedScanner();
+        }
+
+        /// <summary>
+        /// The part of InitializeScanner that runs once the licence check has passed.
+        /// </summary>
+        internal void InitializeLicensedScanner()
+        {
 
             // Reading SerialNumber can throw. The fallback keeps ScannerLicense non-null for later
             // use.

@@ -8,16 +8,12 @@ using System.IO;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Web.Services.Protocols;
-using OnGame.org.pokertracker.ws;
-using OnGame.org.pokertracker.db;
 using DeployLX.Licensing.v3;
 using Microsoft.Win32;
 using Npgsql;
 using System.Data.SqlTypes;
 using System.Drawing.Drawing2D;
-using IView;
 
-using EasyHook;
 
 namespace Scanner
 {
@@ -503,7 +499,7 @@ namespace Scanner
                     String[] sa = sp.Stakes.Split(new Char[] { '-' });
                     if ((!sp.Shorthanded && t.Type == TType.SixMax) ||
                             (!sp.Fullring && t.Type == TType.Fullring) ||
-                            (!sp.Headsup && t.Type == TType.Headsup) ||
+                            (!sp.Headsup && t.Type == TType.HeadsUp) ||
                             (t.IsSpeed && sp.Speed == 1) ||
                         (!t.IsSpeed && sp.Speed == 0) ||
                          (t.IsDefault && sp.Default == 1) ||
@@ -527,7 +523,7 @@ namespace Scanner
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
                         (!sp.Shorthanded && t.Type == TType.SixMax) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                         (t.IsSpeed && sp.Speed == 1) ||
                         (!t.IsSpeed && sp.Speed == 0) ||
                         (t.IsDeep && sp.Deep == 1) ||
@@ -599,7 +595,7 @@ namespace Scanner
                         (!sp.GBP && t.Currency == "£") ||
                         (!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                         (t.IsSpeed && sp.Speed == 1) ||
                         (!t.IsSpeed && sp.Speed == 0) ||
                         (t.IsDeep && sp.Deep == 1) ||
@@ -631,7 +627,7 @@ namespace Scanner
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo) ||
                         (!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                         (t.IsSpeed && sp.Speed == 1) ||
                         (!t.IsSpeed && sp.Speed == 0) ||
                         (t.IsDeep && sp.Deep == 1) ||
@@ -671,7 +667,7 @@ namespace Scanner
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo) ||
                         (!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                         (!sp.NL && t.Struct == TStruc.NL) ||
                         (!sp.PL && t.Struct == TStruc.PL) ||
                         (!sp.FL && t.Struct == TStruc.FL))
@@ -711,7 +707,7 @@ namespace Scanner
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo) ||
                         (!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                         (sa.Length <= 0))
                         continue;
                     for (int j = 0; j < sa.Length; j++)
@@ -725,7 +721,7 @@ namespace Scanner
                     String[] sa = sp.Stakes.Split(new Char[] { '-' });
                     if ((!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                          (sp.Holdem && t.PGame != PokerGame.Holdem) ||
                         (sp.Omaha && t.PGame != PokerGame.Omahahi) ||
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo))
@@ -752,7 +748,7 @@ namespace Scanner
                     String[] sa = sp.Stakes.Split(new Char[] { '-' });
                     if ((!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                          (sp.Holdem && t.PGame != PokerGame.Holdem) ||
                         (sp.Omaha && t.PGame != PokerGame.Omahahi) ||
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo))
@@ -766,7 +762,7 @@ namespace Scanner
                     String[] sa = sp.Stakes.Split(new Char[] { '-' });
                     if ((!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                          (sp.Holdem && t.PGame != PokerGame.Holdem) ||
                         (sp.Omaha && t.PGame != PokerGame.Omahahi) ||
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo))
@@ -780,7 +776,7 @@ namespace Scanner
                     String[] sa = sp.Stakes.Split(new Char[] { '-' });
                     if ((!sp.Shorthanded && t.Type == TType.SixMax) ||
                         (!sp.Fullring && t.Type == TType.Fullring) ||
-                        (!sp.Headsup && t.Type == TType.Headsup) ||
+                        (!sp.Headsup && t.Type == TType.HeadsUp) ||
                          (sp.Holdem && t.PGame != PokerGame.Holdem) ||
                         (sp.Omaha && t.PGame != PokerGame.Omahahi) ||
                         (sp.OmahaHiLo && t.PGame != PokerGame.Omahahilo))

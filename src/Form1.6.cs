@@ -26,7 +26,7 @@ namespace Scanner
             pbScanABS.BackgroundImage = Scanner.Properties.Resources.stop;
             StringBuilder sb = new StringBuilder(500);
             PokerGame pg = GetGame();
-            HEM.Basic.TStruc ts = HEM.Basic.TStruc.NL;
+            TStruc ts = TStruc.NL;
             // Holds the previous table's player list in 30 slots, with "" for empty ones. The poll
             // below compares against it to tell when the player pane has changed.
             string[] prev_players = new string[30];
@@ -67,23 +67,23 @@ namespace Scanner
                 }
 
                 // There are five lobby passes: 0 fixed limit, 1 no limit, 2 pot limit, 3 Omaha hi,
-                // 4 Omaha hi/lo. Passes 0 to 2 run only when the game is All and some profile asks
+                // 4 Omaha hi/lo. Passes 0 to 2 run only when the game is Holdem and some profile asks
                 // for that limit. Passes 3 and 4 run only when that game is selected. Passes 1 and
                 // 2 set the same lobby view.
                 for (int i3 = 0; i3 <= 4; i3++)
                 {
                     bool doIt = false;
-                    if (pg == PokerGame.All)
+                    if (pg == PokerGame.Holdem)
                     {
                         if (doFL && i3 == 0)
                             doIt = true;
                     }
-                    if (pg == PokerGame.All)
+                    if (pg == PokerGame.Holdem)
                     {
                         if (doNL && i3 == 1)
                             doIt = true;
                     }
-                    if (pg == PokerGame.All)
+                    if (pg == PokerGame.Holdem)
                     {
                         if (doPL && i3 == 2)
                             doIt = true;
@@ -155,12 +155,12 @@ namespace Scanner
                                     if (!table_data[2].StartsWith("0"))
                                     {
                                         if (table_data[1].Contains("NL"))
-                                            ts = HEM.Basic.TStruc.NL;
+                                            ts = TStruc.NL;
                                         else if (table_data[1].Contains("PL"))
-                                            ts = HEM.Basic.TStruc.PL;
+                                            ts = TStruc.PL;
                                         else
-                                            ts = HEM.Basic.TStruc.FL;
-                                        HEM.Basic.Table table = new HEM.Basic.Table(PokerRoom.Absolute, table_data[0], ts, table_data[1], table_data[2], table_data[3], table_data[4], pg, table_data[5]);
+                                            ts = TStruc.FL;
+                                        Table table = new Table(PokerRoom.Absolute, table_data[0], ts, table_data[1], table_data[2], table_data[3], table_data[4], pg, table_data[5]);
                                         table.Currency = table_data[7];
                                         try
                                         {
@@ -308,7 +308,7 @@ namespace Scanner
                     return;
                 try
                 {
-                    Scanner.HEM_SERVER2.HEMService1 hemServ = new Scanner.HEM_SERVER2.HEMService1();
+                    Scanner.com.nordenex.HEMService1 hemServ = new Scanner.com.nordenex.HEMService1();
                     for (int j = 0; j < spl.Count; j++)
                     {
                         ScanProfile sp = spl[j];
@@ -369,9 +369,9 @@ namespace Scanner
                                         // or malformed field throws, and the row is logged and
                                         // skipped.
                                         string[] row = tables[l].Split('\n');
-                                        ts = (HEM.Basic.TStruc)int.Parse(row[1]);
+                                        ts = (TStruc)int.Parse(row[1]);
                                         pg = (PokerGame)int.Parse(row[2]);
-                                        HEM.Basic.Table table = new HEM.Basic.Table(PokerRoom.Absolute, row[0], ts, row[3], row[4], row[5], row[6], pg, row[7]);
+                                        Table table = new Table(PokerRoom.Absolute, row[0], ts, row[3], row[4], row[5], row[6], pg, row[7]);
                                         table.Currency = row[10];
                                         // The age is ':'-separated, with minutes in [1] and
                                         // seconds in [2]. For example, "0:04:12" gives "Scaned: 04
@@ -834,9 +834,9 @@ namespace Scanner
         {
             if (disable)
             {
-                if (!Scanner.Form1.GetFontSmoothing())
+                if (!GetFontSmoothing())
                     return;
-                Scanner.Form1.DisableFontSmoothing();
+                DisableFontSmoothing();
                 IntPtr hwnd = IntPtr.Zero;
                 // Each loop walks the top-level windows of one class and repaints those whose
                 // title matches.
@@ -887,8 +887,8 @@ namespace Scanner
             }
             else
             {
-                if (Scanner.Form1.g_Smoothing)
-                    Scanner.Form1.EnableFontSmoothing();
+                if (g_Smoothing)
+                    EnableFontSmoothing();
             }
         }
 

@@ -829,55 +829,5 @@ namespace Scanner
 
         #endregion
 
-        private System.Windows.Forms.Button button1;
-        private DoubleBufferedDataGridView dgvTables;
-        private DoubleBufferedDataGridView dgvPlayers;
-        private System.Windows.Forms.CheckBox cbParty;
-        private System.Windows.Forms.CheckBox cbTilt;
-        private System.Windows.Forms.CheckBox cbAbsolute;
-        private System.Windows.Forms.CheckBox cbIPoker;
-        private System.Windows.Forms.CheckBox cbPrima;
-        private System.Windows.Forms.CheckBox cbStars;
-        private System.Windows.Forms.CheckBox cbEverest;
-        private System.Windows.Forms.CheckBox cbSixMax;
-        private System.Windows.Forms.CheckBox cbFullring;
-        private System.Windows.Forms.CheckBox cbHeadsUp;
-        private System.Windows.Forms.Button pbCancel;
-        private System.Windows.Forms.CheckBox cbLimit;
-        private System.Windows.Forms.CheckBox cbNoLimit;
-        private System.Windows.Forms.CheckBox cbPotLimit;
-        private System.Windows.Forms.Button pbScanParty;
-        private System.Windows.Forms.Button pbScanEverest;
-        private System.Windows.Forms.Button pbScanStars;
-        private System.Windows.Forms.Button pbScanPrima;
-        private System.Windows.Forms.Button pbScanIPoker;
-        private System.Windows.Forms.Button pbScanABS;
-        private System.Windows.Forms.Button pbScanTilt;
-        private System.Windows.Forms.Button pbPlayerProfile;
-        private System.Windows.Forms.Button pbScoring;
-        private DoubleBufferedDataGridView dgvAllPlayers;
-        private System.Windows.Forms.Button pbPDisplay;
-        private System.Windows.Forms.Label lTableNom;
-        private System.Windows.Forms.Label lTableDenom;
-        private System.Windows.Forms.Button pbScanOngame;
-        private System.Windows.Forms.CheckBox cbOngame;
-        private System.Windows.Forms.Button pbBuddies;
-        private System.Windows.Forms.Button pbRegulars;
-        private System.Windows.Forms.Button pbFriends;
-        private System.Windows.Forms.Button pbHide;
-        private System.Windows.Forms.Button pbHideTables;
-        private System.Windows.Forms.Button pbHidePlayers;
-        private System.Windows.Forms.Button pBHideAllPlayers;
-        private System.Windows.Forms.CheckBox cbSmooth;
-        private System.Windows.Forms.Button pbAllPDisplay;
-        private System.Windows.Forms.Button pbTDisplay;
-        private System.Windows.Forms.Button pbTableProfile;
-        private System.Windows.Forms.Button pbCustom;
-        private System.Windows.Forms.CheckBox cbUSD;
-        private System.Windows.Forms.CheckBox cbEUR;
-        private System.Windows.Forms.CheckBox cbGBP;
-        private System.Windows.Forms.CheckBox cbMerge;
-        private System.Windows.Forms.CheckBox cb888;
-        private System.Windows.Forms.CheckBox cbBodog;
     }
 }

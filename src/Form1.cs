@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
@@ -10,7 +11,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using OnGame;
-using Parameter;
 using Scanner.Properties;
 using Application = System.Windows.Forms.Application;
 using Button = System.Windows.Forms.Button;
@@ -64,6 +64,34 @@ namespace Scanner
         #endregion WINAPI
 
         private static volatile Form1 instance;
+        private static readonly object instanceLock = new object();
+
+        /// <summary>
+        /// Double-checked locking. The volatile field and the second null check under the lock
+        /// ensure that only one Form1 is ever constructed, even on first use from several threads.
+        /// </summary>
+        public static Form1 Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    lock (instanceLock)
+                    {
+                        if (instance == null)
+                        {
+                            instance = new Form1();
+                        }
+                    }
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Static, so all instances share it. RunScan clears it under a lock on the list itself.
+        /// </summary>
+        public static List<Task> m_Threads = new List<Task>();
 
         [DllImport("pty.dll")]
         public static extern void resetLogPTY();
@@ -552,11 +580,13 @@ namespace Scanner
         [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         private static extern int GetClassName(IntPtr hWnd, StringBuilder lpClassName, int nMaxCount);
 
-        [DllImport("user32.dll", SetLastError = true)]
+        /// <summary>
+        /// Declared with a ref int for pvParam, which covers the font smoothing get and set calls used
+        /// here.
+        /// </summary>
+        [DllImport("user32.dll", EntryPoint = "SystemParametersInfo", SetLastError = true)]
         private static extern bool SystemParametersInfo(uint uiAction, uint uiParam, ref int pvParam, uint fWinIni);
 
-        private const uint SPI_GETFONTSMOOTHING = 0x004A;
-        private const uint SPI_SETFONTSMOOTHING = 0x004B;
         private const uint SPIF_UPDATEINIFILE = 0x0001;
 
         private const int WM_SYSCOMMAND = 0x112;
@@ -564,7 +594,6 @@ namespace Scanner
 
         #region UI
 
-        private System.ComponentModel.IContainer components;
         private Button button1;
         private DoubleBufferedDataGridView dgvTables;
         private Button pbOpen;
@@ -765,15 +794,10 @@ namespace Scanner
         private ContextMenu PlayerContextMenu;
         private ContextMenu TablesContextMenu;
         private bool m_bEventsEnabled;
-        private bool m_Wizzard;
         private bool m_AutoScan;
 
         private string channelName = null;
         private IpcServerChannel channel = null;
-        private bool injected = false;
-        private bool serverScan = false;
-        private bool openTable = false;
-        private bool joinTable = false;
 
         private int m_iKnownPlayer;
 

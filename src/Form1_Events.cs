@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using PokerHandReader;
 using System.Linq;
 using OnGame;
 

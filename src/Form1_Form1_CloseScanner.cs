@@ -449,29 +449,29 @@ namespace Scanner
                     // buddies and regulars are checked in that order. The first condition that
                     // holds and has its profile switch on wins, and the cell keeps its default
                     // colour otherwise.
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionForeColor = Color.Black;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionForeColor = Color.Black;
                 }
                 else if (tableObj.WaitingFor && Global.m_stProfile.m_bColorWaitingFor)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.BackColor = tableObj.WaitClr;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = tableObj.WaitClr;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = tableObj.WaitClr;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = tableObj.WaitClr;
                 }
                 else if (tableObj.Friends > 0 && Global.m_stProfile.m_bColorFriend)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
                 }
                 else if (tableObj.Buddies > 0 && Global.m_stProfile.m_bColorBuddy)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
                 }
                 else if (tableObj.Regulars > 0 && Global.m_stProfile.m_bColorRegular)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
                 }
             }
 
@@ -583,11 +583,11 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.WaitlistClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.WaitlistClr;
                     break;
-                case (int)TColumn.maxVPIP:
+                case (int)TColumn.MaxVPIP:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.maxVPIPClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.maxVPIPClr;
                     break;
-                case (int)TColumn.highVPIP:
+                case (int)TColumn.HighVPIP:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.highVPIPClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.highVPIPClr;
                     break;
@@ -599,11 +599,11 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.ScoreClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.ScoreClr;
                     break;
-                case (int)TColumn.avgVPIP:
+                case (int)TColumn.AvgVPIP:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avgVPIPClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avgVPIPClr;
                     break;
-                case (int)TColumn.avgPFR:
+                case (int)TColumn.AvgPFR:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avgPFRClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avgPFRClr;
                     break;
@@ -611,19 +611,19 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.ShortstacksClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.ShortstacksClr;
                     break;
-                case (int)TColumn.AvgStack:
+                case (int)TColumn.Avg3Bet:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avg3BETClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avg3BETClr;
                     break;
-                case (int)TColumn.avgAF:
+                case (int)TColumn.AvgAF:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avgAFClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avgAFClr;
                     break;
-                case (int)TColumn.avgWHWSF:
+                case (int)TColumn.AvgWHWSF:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avgWHWSFClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avgWHWSFClr;
                     break;
-                case (int)TColumn.avgWSD:
+                case (int)TColumn.AvgWSD:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.avgWSDClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.avgWSDClr;
                     break;
@@ -639,11 +639,11 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.FriendsClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.FriendsClr;
                     break;
-                case (int)TColumn.avgPF:
+                case (int)TColumn.PFlop:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.PFClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.PFClr;
                     break;
-                case (int)TColumn.F:
+                case (int)TColumn.Loser:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = table.LoserClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = table.LoserClr;
                     break;
@@ -691,7 +691,7 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.PfrClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.PfrClr;
                     break;
-                case (int)PColumn.TBet3:
+                case (int)PColumn.TBet:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.TBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.TBetClr;
                     break;
@@ -719,7 +719,7 @@ namespace Scanner
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.ColdCallClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.ColdCallClr;
                     break;
-                case (int)PColumn.Total:
+                case (int)PColumn.FoldToFlopCBet:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.FoldToFlopCBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.FoldToFlopCBetClr;
                     break;
@@ -731,49 +731,49 @@ namespace Scanner
             DataGridViewRow dataGridViewRow = dgvAllPlayers.Rows[rowindex];
             Player player = (Player)dataGridViewRow.DataBoundItem;
 
-            // Cell indexes in this grid are AColumn values plus one, so every lookup here adds
+            // Cell indexes in this grid are AllPColumn values plus one, so every lookup here adds
             // one. dgvAllPlayers_RowsAdded uses the same offset for the table name cell.
-            if (columnindex == (int)AColumn.Name + 1)
+            if (columnindex == (int)AllPColumn.Name + 1)
             {
                 if (player.TableObj.SittingAt && Global.m_stProfile.m_bColorSittingAt)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionForeColor = Color.Black;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionForeColor = Color.Black;
                 }
                 else if (player.TableObj.WaitingFor && Global.m_stProfile.m_bColorWaitingFor)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = player.TableObj.WaitClr;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = player.TableObj.WaitClr;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = player.TableObj.WaitClr;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = player.TableObj.WaitClr;
                 }
                 else if (player.TableObj.Friends > 0 && Global.m_stProfile.m_bColorFriend)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
                 }
                 else if (player.TableObj.Buddies > 0 && Global.m_stProfile.m_bColorBuddy)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
                 }
                 else if (player.TableObj.Regulars > 0 && Global.m_stProfile.m_bColorRegular)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
                 }
                 else
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.BackColor = dataGridViewRow.DefaultCellStyle.BackColor;
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.SelectionBackColor = dataGridViewRow.DefaultCellStyle.SelectionBackColor;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = dataGridViewRow.DefaultCellStyle.BackColor;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = dataGridViewRow.DefaultCellStyle.SelectionBackColor;
                 }
 
                 if (player.TableObj.IsOpen)
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.Font = m_BoldFont;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.Font = m_BoldFont;
                 }
                 else
                 {
-                    dataGridViewRow.Cells[(int)AColumn.Name + 1].Style.Font = m_Font;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.Font = m_Font;
                 }
             }
 
@@ -781,67 +781,67 @@ namespace Scanner
             // plus-one offset.
             switch (columnindex)
             {
-                case (int)AColumn.Stack + 1:
+                case (int)AllPColumn.Stack + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.StackClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.StackClr;
                     break;
-                case (int)AColumn.Hands + 1:
+                case (int)AllPColumn.Hands + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.HandsClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.HandsClr;
                     break;
-                case (int)AColumn.Won + 1:
+                case (int)AllPColumn.Won + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WonClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WonClr;
                     break;
-                case (int)AColumn.VPIP + 1:
+                case (int)AllPColumn.VPIP + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.VpipClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.VpipClr;
                     break;
-                case (int)AColumn.Rating + 1:
+                case (int)AllPColumn.Rating + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.RatingClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.RatingClr;
                     break;
-                case (int)AColumn.Score + 1:
+                case (int)AllPColumn.Score + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.ScoreClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.ScoreClr;
                     break;
-                case (int)AColumn.TableCount + 1:
+                case (int)AllPColumn.TCount + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.TCountClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.TCountClr;
                     break;
-                case (int)AColumn.PFR + 1:
+                case (int)AllPColumn.PFR + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.PfrClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.PfrClr;
                     break;
-                case (int)AColumn.TBet3 + 1:
+                case (int)AllPColumn.TBet + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.TBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.TBetClr;
                     break;
-                case (int)AColumn.AF + 1:
+                case (int)AllPColumn.AF + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.AfClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.AfClr;
                     break;
-                case (int)AColumn.WHWSF + 1:
+                case (int)AllPColumn.WHWSF + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WhwsfClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WhwsfClr;
                     break;
-                case (int)AColumn.WSD + 1:
+                case (int)AllPColumn.WSD + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WsdClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WsdClr;
                     break;
-                case (int)AColumn.WTSD + 1:
+                case (int)AllPColumn.WTSD + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WtsdClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WtsdClr;
                     break;
-                case (int)AColumn.BB100 + 1:
+                case (int)AllPColumn.BB100 + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.BB100Clr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.BB100Clr;
                     break;
-                case (int)AColumn.ColdCall + 1:
+                case (int)AllPColumn.ColdCall + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.ColdCallClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.ColdCallClr;
                     break;
-                case (int)AColumn.Total + 1:
+                case (int)AllPColumn.FoldToFlopCBet + 1:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.FoldToFlopCBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.FoldToFlopCBetClr;
                     break;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using OnGame;
 using System.Net.Sockets;
-using PokerHandReader;
 
 namespace Scanner
 {

@@ -1,4 +1,3 @@
-using PokerHandReader;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -170,14 +169,16 @@ namespace Scanner
                 m_Threads.Clear();
 
             if (Global.m_stProfile.m_cbAutoClearTables)
-                dgvTables.Rows.Clear();
+                g_Tables.Clear();
 
             lTableNom.Text = "0";
             lTableDenom.Text = "0";
 
             if (Global.m_stProfile.m_cbAutoClearPlayers)
             {
-                dgvPlayers.Rows.Clear();
+                SortableBindingList<Player> players = dgvPlayers.DataSource as SortableBindingList<Player>;
+                if (players != null)
+                    players.Clear();
                 // Called with null sender and args, so that handler must not rely on either.
                 pbAllPClear_Click(null, null);
             }

@@ -274,7 +274,9 @@ namespace Scanner
         Merge = 12,
         EEE = 13,
         Entraction = 14,
-        None = 20
+        None = 20,
+        BetOnline = 21,
+        PokerStars = 22
     }
 
     public enum SiteType

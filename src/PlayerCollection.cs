@@ -70,7 +70,7 @@ namespace Scanner
                 ExecutableQuery.Append(" group by P.PlayerName,CR.Player_ID");
             else if (type == TType.SixMax)
                 ExecutableQuery.Append(" and CR.numberofplayers>=4 and CR.numberofplayers<=6 group by P.PlayerName,CR.Player_ID");
-            else if (type == TType.Fullring)
+            else if (type == TType.Fullring || type == TType.NINEMAX)
                 ExecutableQuery.Append(" and CR.numberofplayers>=7 group by P.PlayerName,CR.Player_ID");
             else
                 ExecutableQuery.Append(" and CR.numberofplayers=2 group by P.PlayerName,CR.Player_ID");
@@ -174,13 +174,13 @@ namespace Scanner
             else if (pkg == PokerGame.Omahahilo)
                 ExecutableQuery.Append("and CR.GameType_ID in (select GameType_ID from GameTypes where PokerGame = 3) ");
 
-            // Six-max takes 4 to 6 players and full ring takes 7 or more. Any other type except
+            // Six-max takes 4 to 6 players and full ring or nine-max takes 7 or more. Any other type except
             // DontCare takes exactly 2, so tables with 3 players match only DontCare.
             if (type == TType.DontCare)
                 ExecutableQuery.Append(" group by P.PlayerName,CR.Player_ID");
             else if (type == TType.SixMax)
                 ExecutableQuery.Append(" and CR.numberofplayers>=4 and CR.numberofplayers<=6 group by P.PlayerName,CR.Player_ID");
-            else if (type == TType.Fullring)
+            else if (type == TType.Fullring || type == TType.NINEMAX)
                  ExecutableQuery.Append(" and CR.numberofplayers>=7 group by P.PlayerName,CR.Player_ID");
             else
                 ExecutableQuery.Append(" and CR.numberofplayers=2 group by P.PlayerName,CR.Player_ID");

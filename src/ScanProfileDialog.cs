@@ -166,6 +166,7 @@ namespace Scanner
             this.m_ScanProfile.Ongame = this.cbOngame.Checked;
             this.m_ScanProfile.Merge = this.cbMerge.Checked;
             this.m_ScanProfile.EEE = this.cb888.Checked;
+            this.m_ScanProfile.Bodog = this.cbBodog.Checked;
             this.m_ScanProfile.iPoker = this.cbIPoker.Checked;
             this.m_ScanProfile.FullTilt = this.cbTilt.Checked;
             this.m_ScanProfile.Everest = this.cbEverest.Checked;
@@ -192,21 +193,10 @@ namespace Scanner
                 }
             }
 
-            // Only the chosen game flag is set to true, and the other two keep their old values.
-            // ProfileToGui resolves overlap by checking OmahaHiLo first, then Omaha, then falls
-            // back to Hold'em.
-            if (comboGame.SelectedIndex == 0)
-            {
-                m_ScanProfile.Holdem = true;
-            }
-            else if (comboGame.SelectedIndex == 1)
-            {
-                m_ScanProfile.Omaha = true;
-            }
-            else if (comboGame.SelectedIndex == 2)
-            {
-                m_ScanProfile.OmahaHiLo = true;
-            }
+            // Exactly one game flag is set: the one chosen in the combo box.
+            m_ScanProfile.Holdem = comboGame.SelectedIndex == 0;
+            m_ScanProfile.Omaha = comboGame.SelectedIndex == 1;
+            m_ScanProfile.OmahaHiLo = comboGame.SelectedIndex == 2;
 
             // Each format condition is stored as 0 = Yes (must meet), 1 = No (must not meet), 2 =
             // do not care.
@@ -266,6 +256,7 @@ namespace Scanner
             this.cbAbsolute.Checked = this.m_ScanProfile.Cereus;
             this.cbParty.Checked = this.m_ScanProfile.Party;
             this.cb888.Checked = this.m_ScanProfile.EEE;
+            this.cbBodog.Checked = this.m_ScanProfile.Bodog;
             this.cbOngame.Checked = this.m_ScanProfile.Ongame;
             this.cbMerge.Checked = this.m_ScanProfile.Merge;
             this.cbIPoker.Checked = this.m_ScanProfile.iPoker;
@@ -384,7 +375,7 @@ namespace Scanner
                 return false;
             }
 
-            if (cbParty.Checked == false && cbIPoker.Checked == false && cbPrima.Checked == false && cbStars.Checked == false && cbTilt.Checked == false && cbEverest.Checked == false && cbAbsolute.Checked == false && cbOngame.Checked == false && cbMerge.Checked == false && cb888.Checked == false)
+            if (cbParty.Checked == false && cbIPoker.Checked == false && cbPrima.Checked == false && cbStars.Checked == false && cbTilt.Checked == false && cbEverest.Checked == false && cbAbsolute.Checked == false && cbOngame.Checked == false && cbMerge.Checked == false && cb888.Checked == false && cbBodog.Checked == false)
             {
                 MessageBox.Show("Please select at least one poker room", "Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cbParty.Focus();

@@ -95,7 +95,8 @@ namespace Scanner
                     // total.
                     this.totalHands += int.Parse(DR["TotalHands"].ToString());
                     this.totalAmountWon += double.Parse(DR["TotalAmountWon"].ToString());
-                    this.bigBlindsPer100 = double.Parse(DR["TotalBBsWon"].ToString()) * 100.0 / totalHands;
+                    this.totalBBsWon += double.Parse(DR["TotalBBsWon"].ToString());
+                    this.bigBlindsPer100 = this.totalBBsWon * 100.0 / totalHands;
                     this.vpipHands += int.Parse(DR["VPIPHands"].ToString());
                     // Ratios are in percent, for example 45 VPIP hands of 300 gives 15. This is
                     // double arithmetic, so a zero denominator gives NaN or infinity instead of

@@ -548,8 +548,11 @@ namespace Scanner
             dgvRules.Paint += new PaintEventHandler(dataGridView1_Paint);            
 
             // Rules stays null until CreateNewProfile creates it and binds it to the grid.
-            // Anything that touches Rules in Load has to come after this call.
+            // Anything that touches Rules in Load has to come after this call. It clears
+            // FileName, so the name the dialog was opened with is put back afterwards.
+            String init = FileName;
             CreateNewProfile();
+            FileName = init;
 
             if (FileName != null)
             {

@@ -108,7 +108,7 @@ namespace Scanner
         private bool _isAnte = false;
         private bool _isZoom = false;
         private TType _type;
-        private PokerGame _game = null;
+        private PokerGame _game;
         public SortableBindingList<Player> _PlayerList;
         private double _bb;
 

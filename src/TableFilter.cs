@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Globalization;
-using HM.Communication;
-using HM.Utility;
 using Microsoft.Win32;
 using Npgsql;
 

@@ -1,0 +1,11 @@
+namespace Scanner
+{
+    /// <summary>
+    /// Which group of colour rules a ColorProfile or ProfileDialog works on.
+    /// </summary>
+    public enum Target
+    {
+        Tables,
+        Players
+    }
+}
