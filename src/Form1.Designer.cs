@@ -71,9 +71,50 @@ namespace Scanner
             this.cbMerge = new System.Windows.Forms.CheckBox();
             this.cb888 = new System.Windows.Forms.CheckBox();
             this.cbBodog = new System.Windows.Forms.CheckBox();
+            this.tbcLeft = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel9 = new System.Windows.Forms.TableLayoutPanel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.pbToggle0 = new System.Windows.Forms.Button();
+            this.pbToggle1 = new System.Windows.Forms.Button();
+            this.pbToggle2 = new System.Windows.Forms.Button();
+            this.pbToggle3 = new System.Windows.Forms.Button();
+            this.pbToggle4 = new System.Windows.Forms.Button();
+            this.pbToggle5 = new System.Windows.Forms.Button();
+            this.pbScanBodog = new System.Windows.Forms.Button();
+            this.pbScanMerge = new System.Windows.Forms.Button();
+            this.pbScan888 = new System.Windows.Forms.Button();
+            this.comboGame = new System.Windows.Forms.ComboBox();
+            this.cbAutoScan = new System.Windows.Forms.CheckBox();
+            this.comboAutoScan = new System.Windows.Forms.ComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.cbScore = new System.Windows.Forms.ComboBox();
+            this.dgvStakes = new System.Windows.Forms.DataGridView();
+            this.bwScanPTY = new System.ComponentModel.BackgroundWorker();
+            this.bwScanFTP = new System.ComponentModel.BackgroundWorker();
+            this.bwScanIP = new System.ComponentModel.BackgroundWorker();
+            this.bwScanStars = new System.ComponentModel.BackgroundWorker();
+            this.bwScanEverest = new System.ComponentModel.BackgroundWorker();
+            this.bwScanPrima = new System.ComponentModel.BackgroundWorker();
+            this.bwScanABS = new System.ComponentModel.BackgroundWorker();
+            this.bwScanOngame = new System.ComponentModel.BackgroundWorker();
+            this.bwScanMerge = new System.ComponentModel.BackgroundWorker();
+            this.bwScan888 = new System.ComponentModel.BackgroundWorker();
+            this.bwScanBodog = new System.ComponentModel.BackgroundWorker();
+            this.tAutoScan = new System.Windows.Forms.Timer(this.components);
+            this.m_ImageList = new System.Windows.Forms.ImageList(this.components);
+            this.m_ImageListSmall = new System.Windows.Forms.ImageList(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgvTables)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPlayers)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPlayers)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStakes)).BeginInit();
             this.SuspendLayout();
             // 
             // button1
@@ -115,8 +156,17 @@ namespace Scanner
             this.dgvTables.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTables.Size = new System.Drawing.Size(724, 326);
             this.dgvTables.TabIndex = 10;
-            this.dgvTables.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_RowHeaderMouseClick);
             this.dgvTables.SelectionChanged += new System.EventHandler(this.dgvTables_SelectionChanged);
+            this.dgvTables.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTables_CellContentClick);
+            this.dgvTables.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTables_CellDoubleClick);
+            this.dgvTables.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvTables_CellFormatting);
+            this.dgvTables.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_CellMouseClick);
+            this.dgvTables.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvTables_CellPainting);
+            this.dgvTables.CellToolTipTextNeeded += new System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler(this.dgvTables_CellToolTipTextNeeded);
+            this.dgvTables.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_ColumnHeaderMouseClick);
+            this.dgvTables.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvTables_RowsAdded);
+            this.dgvTables.Sorted += new System.EventHandler(this.dgvTables_Sorted);
+            this.dgvTables.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvTables_MouseUp);
             // 
             // dgvPlayers
             // 
@@ -134,19 +184,25 @@ namespace Scanner
             this.dgvPlayers.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
             this.dgvPlayers.DataBindings.DefaultDataSourceUpdateMode = System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged;
             this.dgvPlayers.RowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.dgvPlayers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dgvPlayers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPlayers.Size = new System.Drawing.Size(442, 326);
             this.dgvPlayers.TabIndex = 11;
             this.dgvPlayers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlayers_CellDoubleClick);
-            this.dgvPlayers.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPlayers_RowHeaderMouseDoubleClick);
-            this.dgvPlayers.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvPlayers_RowPostPaint);
+            this.dgvPlayers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlayers_CellClick);
+            this.dgvPlayers.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvPlayers_CellFormatting);
+            this.dgvPlayers.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvPlayers_CellPainting);
+            this.dgvPlayers.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvPlayers_DataBindingComplete);
+            this.dgvPlayers.DataSourceChanged += new System.EventHandler(this.dgvPlayers_DataSourceChanged);
+            this.dgvPlayers.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvPlayers_RowsAdded);
+            this.dgvPlayers.Sorted += new System.EventHandler(this.dgvPlayers_Sorted);
+            this.dgvPlayers.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvPlayers_MouseUp);
             // 
             // cbParty
             // 
             this.cbParty.AutoSize = true;
             this.cbParty.Checked = true;
             this.cbParty.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbParty.Location = new System.Drawing.Point(8, 7);
+            this.cbParty.Location = new System.Drawing.Point(8, 19);
             this.cbParty.Name = "cbParty";
             this.cbParty.Size = new System.Drawing.Size(48, 17);
             this.cbParty.TabIndex = 12;
@@ -159,7 +215,7 @@ namespace Scanner
             this.cbTilt.AutoSize = true;
             this.cbTilt.Checked = true;
             this.cbTilt.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbTilt.Location = new System.Drawing.Point(8, 27);
+            this.cbTilt.Location = new System.Drawing.Point(8, 39);
             this.cbTilt.Name = "cbTilt";
             this.cbTilt.Size = new System.Drawing.Size(58, 17);
             this.cbTilt.TabIndex = 12;
@@ -170,7 +226,7 @@ namespace Scanner
             // cbAbsolute
             // 
             this.cbAbsolute.AutoSize = true;
-            this.cbAbsolute.Location = new System.Drawing.Point(8, 130);
+            this.cbAbsolute.Location = new System.Drawing.Point(8, 142);
             this.cbAbsolute.Name = "cbAbsolute";
             this.cbAbsolute.Size = new System.Drawing.Size(67, 17);
             this.cbAbsolute.TabIndex = 0;
@@ -181,7 +237,7 @@ namespace Scanner
             // cbIPoker
             // 
             this.cbIPoker.AutoSize = true;
-            this.cbIPoker.Location = new System.Drawing.Point(8, 70);
+            this.cbIPoker.Location = new System.Drawing.Point(8, 82);
             this.cbIPoker.Name = "cbIPoker";
             this.cbIPoker.Size = new System.Drawing.Size(47, 17);
             this.cbIPoker.TabIndex = 0;
@@ -192,7 +248,7 @@ namespace Scanner
             // cbPrima
             // 
             this.cbPrima.AutoSize = true;
-            this.cbPrima.Location = new System.Drawing.Point(8, 110);
+            this.cbPrima.Location = new System.Drawing.Point(8, 122);
             this.cbPrima.Name = "cbPrima";
             this.cbPrima.Size = new System.Drawing.Size(54, 17);
             this.cbPrima.TabIndex = 0;
@@ -203,7 +259,7 @@ namespace Scanner
             // cbStars
             // 
             this.cbStars.AutoSize = true;
-            this.cbStars.Location = new System.Drawing.Point(8, 90);
+            this.cbStars.Location = new System.Drawing.Point(8, 102);
             this.cbStars.Name = "cbStars";
             this.cbStars.Size = new System.Drawing.Size(50, 17);
             this.cbStars.TabIndex = 0;
@@ -214,7 +270,7 @@ namespace Scanner
             // cbEverest
             // 
             this.cbEverest.AutoSize = true;
-            this.cbEverest.Location = new System.Drawing.Point(8, 150);
+            this.cbEverest.Location = new System.Drawing.Point(8, 162);
             this.cbEverest.Name = "cbEverest";
             this.cbEverest.Size = new System.Drawing.Size(57, 17);
             this.cbEverest.TabIndex = 0;
@@ -227,7 +283,7 @@ namespace Scanner
             this.cbSixMax.AutoSize = true;
             this.cbSixMax.Checked = true;
             this.cbSixMax.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbSixMax.Location = new System.Drawing.Point(8, 242);
+            this.cbSixMax.Location = new System.Drawing.Point(8, 18);
             this.cbSixMax.Name = "cbSixMax";
             this.cbSixMax.Size = new System.Drawing.Size(63, 17);
             this.cbSixMax.TabIndex = 0;
@@ -238,7 +294,7 @@ namespace Scanner
             // cbFullring
             // 
             this.cbFullring.AutoSize = true;
-            this.cbFullring.Location = new System.Drawing.Point(8, 262);
+            this.cbFullring.Location = new System.Drawing.Point(8, 38);
             this.cbFullring.Name = "cbFullring";
             this.cbFullring.Size = new System.Drawing.Size(55, 17);
             this.cbFullring.TabIndex = 0;
@@ -249,7 +305,7 @@ namespace Scanner
             // cbHeadsUp
             // 
             this.cbHeadsUp.AutoSize = true;
-            this.cbHeadsUp.Location = new System.Drawing.Point(8, 222);
+            this.cbHeadsUp.Location = new System.Drawing.Point(8, 58);
             this.cbHeadsUp.Name = "cbHeadsUp";
             this.cbHeadsUp.Size = new System.Drawing.Size(75, 17);
             this.cbHeadsUp.TabIndex = 0;
@@ -276,7 +332,7 @@ namespace Scanner
             // cbLimit
             // 
             this.cbLimit.AutoSize = true;
-            this.cbLimit.Location = new System.Drawing.Point(8, 290);
+            this.cbLimit.Location = new System.Drawing.Point(8, 18);
             this.cbLimit.Name = "cbLimit";
             this.cbLimit.Size = new System.Drawing.Size(47, 17);
             this.cbLimit.TabIndex = 0;
@@ -289,7 +345,7 @@ namespace Scanner
             this.cbNoLimit.AutoSize = true;
             this.cbNoLimit.Checked = true;
             this.cbNoLimit.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbNoLimit.Location = new System.Drawing.Point(8, 310);
+            this.cbNoLimit.Location = new System.Drawing.Point(8, 38);
             this.cbNoLimit.Name = "cbNoLimit";
             this.cbNoLimit.Size = new System.Drawing.Size(62, 17);
             this.cbNoLimit.TabIndex = 0;
@@ -300,7 +356,7 @@ namespace Scanner
             // cbPotLimit
             // 
             this.cbPotLimit.AutoSize = true;
-            this.cbPotLimit.Location = new System.Drawing.Point(8, 330);
+            this.cbPotLimit.Location = new System.Drawing.Point(8, 58);
             this.cbPotLimit.Name = "cbPotLimit";
             this.cbPotLimit.Size = new System.Drawing.Size(48, 17);
             this.cbPotLimit.TabIndex = 0;
@@ -316,7 +372,7 @@ namespace Scanner
             this.pbScanParty.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanParty.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanParty.Image = ((System.Drawing.Image)(resources.GetObject("pbScanParty.Image")));
-            this.pbScanParty.Location = new System.Drawing.Point(80, 4);
+            this.pbScanParty.Location = new System.Drawing.Point(80, 16);
             this.pbScanParty.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanParty.Name = "pbScanParty";
             this.pbScanParty.Padding = new System.Windows.Forms.Padding(2);
@@ -333,7 +389,7 @@ namespace Scanner
             this.pbScanEverest.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanEverest.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanEverest.Image = ((System.Drawing.Image)(resources.GetObject("pbScanEverest.Image")));
-            this.pbScanEverest.Location = new System.Drawing.Point(80, 147);
+            this.pbScanEverest.Location = new System.Drawing.Point(80, 159);
             this.pbScanEverest.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanEverest.Name = "pbScanEverest";
             this.pbScanEverest.Padding = new System.Windows.Forms.Padding(2);
@@ -350,7 +406,7 @@ namespace Scanner
             this.pbScanStars.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanStars.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanStars.Image = ((System.Drawing.Image)(resources.GetObject("pbScanStars.Image")));
-            this.pbScanStars.Location = new System.Drawing.Point(80, 87);
+            this.pbScanStars.Location = new System.Drawing.Point(80, 99);
             this.pbScanStars.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanStars.Name = "pbScanStars";
             this.pbScanStars.Padding = new System.Windows.Forms.Padding(2);
@@ -367,7 +423,7 @@ namespace Scanner
             this.pbScanPrima.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanPrima.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanPrima.Image = ((System.Drawing.Image)(resources.GetObject("pbScanPrima.Image")));
-            this.pbScanPrima.Location = new System.Drawing.Point(80, 107);
+            this.pbScanPrima.Location = new System.Drawing.Point(80, 119);
             this.pbScanPrima.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanPrima.Name = "pbScanPrima";
             this.pbScanPrima.Padding = new System.Windows.Forms.Padding(2);
@@ -384,7 +440,7 @@ namespace Scanner
             this.pbScanIPoker.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanIPoker.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanIPoker.Image = ((System.Drawing.Image)(resources.GetObject("pbScanIPoker.Image")));
-            this.pbScanIPoker.Location = new System.Drawing.Point(80, 67);
+            this.pbScanIPoker.Location = new System.Drawing.Point(80, 79);
             this.pbScanIPoker.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanIPoker.Name = "pbScanIPoker";
             this.pbScanIPoker.Padding = new System.Windows.Forms.Padding(2);
@@ -401,7 +457,7 @@ namespace Scanner
             this.pbScanABS.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanABS.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanABS.Image = ((System.Drawing.Image)(resources.GetObject("pbScanABS.Image")));
-            this.pbScanABS.Location = new System.Drawing.Point(80, 127);
+            this.pbScanABS.Location = new System.Drawing.Point(80, 139);
             this.pbScanABS.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanABS.Name = "pbScanABS";
             this.pbScanABS.Padding = new System.Windows.Forms.Padding(2);
@@ -418,7 +474,7 @@ namespace Scanner
             this.pbScanTilt.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanTilt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanTilt.Image = ((System.Drawing.Image)(resources.GetObject("pbScanTilt.Image")));
-            this.pbScanTilt.Location = new System.Drawing.Point(80, 24);
+            this.pbScanTilt.Location = new System.Drawing.Point(80, 36);
             this.pbScanTilt.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanTilt.Name = "pbScanTilt";
             this.pbScanTilt.Padding = new System.Windows.Forms.Padding(2);
@@ -469,15 +525,17 @@ namespace Scanner
             dataGridViewCellStyle4.Padding = new System.Windows.Forms.Padding(0, 0, 8, 0);
             this.dgvAllPlayers.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dgvAllPlayers.RowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.dgvAllPlayers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dgvAllPlayers.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvAllPlayers.Size = new System.Drawing.Size(177, 326);
             this.dgvAllPlayers.TabIndex = 16;
             this.dgvAllPlayers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPlayers_CellDoubleClick);
             this.dgvAllPlayers.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvAllPlayers_CellPainting);
-            this.dgvAllPlayers.Leave += new System.EventHandler(this.dgvAllPlayers_Leave);
-            this.dgvAllPlayers.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAllPlayers_RowHeaderMouseDoubleClick);
             this.dgvAllPlayers.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvAllPlayers_MouseUp);
-            this.dgvAllPlayers.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvAllPlayers_RowPostPaint);
+            this.dgvAllPlayers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPlayers_CellClick);
+            this.dgvAllPlayers.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvAllPlayers_CellFormatting);
+            this.dgvAllPlayers.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvAllPlayers_RowsAdded);
+            this.dgvAllPlayers.SelectionChanged += new System.EventHandler(this.dgvAllPlayers_SelectionChanged);
+            this.dgvAllPlayers.Sorted += new System.EventHandler(this.dgvAllPlayers_Sorted);
             // 
             // pbPDisplay
             // 
@@ -522,7 +580,7 @@ namespace Scanner
             this.pbScanOngame.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
             this.pbScanOngame.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.pbScanOngame.Image = global::Scanner.Properties.Resources.scanico;
-            this.pbScanOngame.Location = new System.Drawing.Point(80, 167);
+            this.pbScanOngame.Location = new System.Drawing.Point(80, 179);
             this.pbScanOngame.Margin = new System.Windows.Forms.Padding(0);
             this.pbScanOngame.Name = "pbScanOngame";
             this.pbScanOngame.Padding = new System.Windows.Forms.Padding(2);
@@ -534,7 +592,7 @@ namespace Scanner
             // cbOngame
             // 
             this.cbOngame.AutoSize = true;
-            this.cbOngame.Location = new System.Drawing.Point(8, 171);
+            this.cbOngame.Location = new System.Drawing.Point(8, 183);
             this.cbOngame.Name = "cbOngame";
             this.cbOngame.Size = new System.Drawing.Size(64, 17);
             this.cbOngame.TabIndex = 18;
@@ -677,7 +735,7 @@ namespace Scanner
             this.pbTableProfile.Size = new System.Drawing.Size(54, 23);
             this.pbTableProfile.TabIndex = 14;
             this.pbTableProfile.Text = "Table";
-            this.pbTableProfile.Click += new System.EventHandler(this.pbTableProfile_Click);
+            this.pbTableProfile.Click += new System.EventHandler(this.pbProfile_Click);
             // 
             // pbCustom
             // 
@@ -699,7 +757,7 @@ namespace Scanner
             this.cbUSD.AutoSize = true;
             this.cbUSD.Checked = true;
             this.cbUSD.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbUSD.Location = new System.Drawing.Point(1090, 330);
+            this.cbUSD.Location = new System.Drawing.Point(8, 18);
             this.cbUSD.Name = "cbUSD";
             this.cbUSD.Size = new System.Drawing.Size(75, 17);
             this.cbUSD.TabIndex = 0;
@@ -710,7 +768,7 @@ namespace Scanner
             // cbEUR
             // 
             this.cbEUR.AutoSize = true;
-            this.cbEUR.Location = new System.Drawing.Point(1160, 330);
+            this.cbEUR.Location = new System.Drawing.Point(8, 38);
             this.cbEUR.Name = "cbEUR";
             this.cbEUR.Size = new System.Drawing.Size(56, 17);
             this.cbEUR.TabIndex = 0;
@@ -721,7 +779,7 @@ namespace Scanner
             // cbGBP
             // 
             this.cbGBP.AutoSize = true;
-            this.cbGBP.Location = new System.Drawing.Point(1220, 330);
+            this.cbGBP.Location = new System.Drawing.Point(8, 58);
             this.cbGBP.Name = "cbGBP";
             this.cbGBP.Size = new System.Drawing.Size(53, 17);
             this.cbGBP.TabIndex = 0;
@@ -732,7 +790,7 @@ namespace Scanner
             // cbMerge
             // 
             this.cbMerge.AutoSize = true;
-            this.cbMerge.Location = new System.Drawing.Point(8, 190);
+            this.cbMerge.Location = new System.Drawing.Point(8, 202);
             this.cbMerge.Name = "cbMerge";
             this.cbMerge.Size = new System.Drawing.Size(54, 17);
             this.cbMerge.TabIndex = 18;
@@ -743,7 +801,7 @@ namespace Scanner
             // cb888
             // 
             this.cb888.AutoSize = true;
-            this.cb888.Location = new System.Drawing.Point(8, 210);
+            this.cb888.Location = new System.Drawing.Point(8, 222);
             this.cb888.Name = "cb888";
             this.cb888.Size = new System.Drawing.Size(42, 17);
             this.cb888.TabIndex = 18;
@@ -754,7 +812,7 @@ namespace Scanner
             // cbBodog
             // 
             this.cbBodog.AutoSize = true;
-            this.cbBodog.Location = new System.Drawing.Point(8, 50);
+            this.cbBodog.Location = new System.Drawing.Point(8, 62);
             this.cbBodog.Name = "cbBodog";
             this.cbBodog.Size = new System.Drawing.Size(56, 17);
             this.cbBodog.TabIndex = 0;
@@ -762,20 +820,476 @@ namespace Scanner
             this.cbBodog.UseVisualStyleBackColor = true;
             this.cbBodog.CheckedChanged += new System.EventHandler(this.cbBodog_CheckedChanged);
             // 
+            // tbcLeft
+            // 
+            this.tbcLeft.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.tbcLeft.Controls.Add(this.tabPage1);
+            this.tbcLeft.Controls.Add(this.tabPage2);
+            this.tbcLeft.Location = new System.Drawing.Point(4, 4);
+            this.tbcLeft.Name = "tbcLeft";
+            this.tbcLeft.SelectedIndex = 0;
+            this.tbcLeft.Size = new System.Drawing.Size(160, 410);
+            this.tbcLeft.TabIndex = 30;
+            this.tbcLeft.SelectedIndexChanged += new System.EventHandler(this.tbcLeft_SelectedIndexChanged);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.AutoScroll = true;
+            this.tabPage1.Controls.Add(this.tableLayoutPanel9);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(152, 384);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "Manual";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // tableLayoutPanel9
+            // 
+            this.tableLayoutPanel9.ColumnCount = 1;
+            this.tableLayoutPanel9.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel9.Controls.Add(this.groupBox1, 0, 0);
+            this.tableLayoutPanel9.Controls.Add(this.groupBox2, 0, 1);
+            this.tableLayoutPanel9.Controls.Add(this.groupBox3, 0, 2);
+            this.tableLayoutPanel9.Controls.Add(this.groupBox4, 0, 3);
+            this.tableLayoutPanel9.Controls.Add(this.groupBox5, 0, 4);
+            this.tableLayoutPanel9.Controls.Add(this.groupBox6, 0, 5);
+            this.tableLayoutPanel9.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tableLayoutPanel9.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel9.Name = "tableLayoutPanel9";
+            this.tableLayoutPanel9.RowCount = 6;
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 250F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 140F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel9.Size = new System.Drawing.Size(135, 800);
+            this.tableLayoutPanel9.TabIndex = 0;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.pbToggle0);
+            this.groupBox1.Controls.Add(this.cbParty);
+            this.groupBox1.Controls.Add(this.pbScanParty);
+            this.groupBox1.Controls.Add(this.cbTilt);
+            this.groupBox1.Controls.Add(this.pbScanTilt);
+            this.groupBox1.Controls.Add(this.cbBodog);
+            this.groupBox1.Controls.Add(this.pbScanBodog);
+            this.groupBox1.Controls.Add(this.cbIPoker);
+            this.groupBox1.Controls.Add(this.pbScanIPoker);
+            this.groupBox1.Controls.Add(this.cbStars);
+            this.groupBox1.Controls.Add(this.pbScanStars);
+            this.groupBox1.Controls.Add(this.cbPrima);
+            this.groupBox1.Controls.Add(this.pbScanPrima);
+            this.groupBox1.Controls.Add(this.cbAbsolute);
+            this.groupBox1.Controls.Add(this.pbScanABS);
+            this.groupBox1.Controls.Add(this.cbEverest);
+            this.groupBox1.Controls.Add(this.pbScanEverest);
+            this.groupBox1.Controls.Add(this.cbOngame);
+            this.groupBox1.Controls.Add(this.pbScanOngame);
+            this.groupBox1.Controls.Add(this.cbMerge);
+            this.groupBox1.Controls.Add(this.pbScanMerge);
+            this.groupBox1.Controls.Add(this.cb888);
+            this.groupBox1.Controls.Add(this.pbScan888);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(129, 244);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Rooms";
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.pbToggle1);
+            this.groupBox2.Controls.Add(this.cbSixMax);
+            this.groupBox2.Controls.Add(this.cbFullring);
+            this.groupBox2.Controls.Add(this.cbHeadsUp);
+            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(129, 76);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Table size";
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.pbToggle2);
+            this.groupBox3.Controls.Add(this.cbLimit);
+            this.groupBox3.Controls.Add(this.cbNoLimit);
+            this.groupBox3.Controls.Add(this.cbPotLimit);
+            this.groupBox3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(129, 76);
+            this.groupBox3.TabIndex = 2;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Structure";
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.pbToggle3);
+            this.groupBox4.Controls.Add(this.cbUSD);
+            this.groupBox4.Controls.Add(this.cbEUR);
+            this.groupBox4.Controls.Add(this.cbGBP);
+            this.groupBox4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(129, 76);
+            this.groupBox4.TabIndex = 3;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Currency";
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.pbToggle4);
+            this.groupBox5.Controls.Add(this.comboGame);
+            this.groupBox5.Controls.Add(this.cbAutoScan);
+            this.groupBox5.Controls.Add(this.comboAutoScan);
+            this.groupBox5.Controls.Add(this.label8);
+            this.groupBox5.Controls.Add(this.label7);
+            this.groupBox5.Controls.Add(this.cbScore);
+            this.groupBox5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(129, 134);
+            this.groupBox5.TabIndex = 4;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "Game";
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.pbToggle5);
+            this.groupBox6.Controls.Add(this.dgvStakes);
+            this.groupBox6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(129, 330);
+            this.groupBox6.TabIndex = 5;
+            this.groupBox6.TabStop = false;
+            this.groupBox6.Text = "Stakes";
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(152, 384);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "Wizard";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // pbToggle0
+            // 
+            this.pbToggle0.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle0.FlatAppearance.BorderSize = 0;
+            this.pbToggle0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle0.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle0.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle0.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle0.Name = "pbToggle0";
+            this.pbToggle0.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle0.TabIndex = 20;
+            this.pbToggle0.Text = "";
+            this.pbToggle0.Click += new System.EventHandler(this.pbToggle0_Click);
+            // 
+            // pbToggle1
+            // 
+            this.pbToggle1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle1.FlatAppearance.BorderSize = 0;
+            this.pbToggle1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle1.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle1.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle1.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle1.Name = "pbToggle1";
+            this.pbToggle1.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle1.TabIndex = 20;
+            this.pbToggle1.Text = "";
+            this.pbToggle1.Click += new System.EventHandler(this.pbToggle1_Click);
+            // 
+            // pbToggle2
+            // 
+            this.pbToggle2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle2.FlatAppearance.BorderSize = 0;
+            this.pbToggle2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle2.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle2.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle2.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle2.Name = "pbToggle2";
+            this.pbToggle2.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle2.TabIndex = 20;
+            this.pbToggle2.Text = "";
+            this.pbToggle2.Click += new System.EventHandler(this.pbToggle2_Click);
+            // 
+            // pbToggle3
+            // 
+            this.pbToggle3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle3.FlatAppearance.BorderSize = 0;
+            this.pbToggle3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle3.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle3.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle3.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle3.Name = "pbToggle3";
+            this.pbToggle3.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle3.TabIndex = 20;
+            this.pbToggle3.Text = "";
+            this.pbToggle3.Click += new System.EventHandler(this.pbToggle3_Click);
+            // 
+            // pbToggle4
+            // 
+            this.pbToggle4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle4.FlatAppearance.BorderSize = 0;
+            this.pbToggle4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle4.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle4.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle4.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle4.Name = "pbToggle4";
+            this.pbToggle4.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle4.TabIndex = 20;
+            this.pbToggle4.Text = "";
+            this.pbToggle4.Click += new System.EventHandler(this.pbToggle4_Click);
+            // 
+            // pbToggle5
+            // 
+            this.pbToggle5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pbToggle5.FlatAppearance.BorderSize = 0;
+            this.pbToggle5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbToggle5.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.pbToggle5.Location = new System.Drawing.Point(107, 0);
+            this.pbToggle5.Margin = new System.Windows.Forms.Padding(0);
+            this.pbToggle5.Name = "pbToggle5";
+            this.pbToggle5.Size = new System.Drawing.Size(18, 18);
+            this.pbToggle5.TabIndex = 20;
+            this.pbToggle5.Text = "";
+            this.pbToggle5.Click += new System.EventHandler(this.pbToggle5_Click);
+            // 
+            // pbScanBodog
+            // 
+            this.pbScanBodog.BackColor = System.Drawing.SystemColors.Control;
+            this.pbScanBodog.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbScanBodog.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbScanBodog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbScanBodog.Image = global::Scanner.Properties.Resources.scanico;
+            this.pbScanBodog.Location = new System.Drawing.Point(80, 58);
+            this.pbScanBodog.Margin = new System.Windows.Forms.Padding(0);
+            this.pbScanBodog.Name = "pbScanBodog";
+            this.pbScanBodog.Padding = new System.Windows.Forms.Padding(2);
+            this.pbScanBodog.Size = new System.Drawing.Size(24, 24);
+            this.pbScanBodog.TabIndex = 13;
+            this.pbScanBodog.UseVisualStyleBackColor = false;
+            // 
+            // pbScanMerge
+            // 
+            this.pbScanMerge.BackColor = System.Drawing.SystemColors.Control;
+            this.pbScanMerge.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbScanMerge.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbScanMerge.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbScanMerge.Image = global::Scanner.Properties.Resources.scanico;
+            this.pbScanMerge.Location = new System.Drawing.Point(80, 198);
+            this.pbScanMerge.Margin = new System.Windows.Forms.Padding(0);
+            this.pbScanMerge.Name = "pbScanMerge";
+            this.pbScanMerge.Padding = new System.Windows.Forms.Padding(2);
+            this.pbScanMerge.Size = new System.Drawing.Size(24, 24);
+            this.pbScanMerge.TabIndex = 13;
+            this.pbScanMerge.UseVisualStyleBackColor = false;
+            // 
+            // pbScan888
+            // 
+            this.pbScan888.BackColor = System.Drawing.SystemColors.Control;
+            this.pbScan888.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbScan888.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbScan888.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbScan888.Image = global::Scanner.Properties.Resources.scanico;
+            this.pbScan888.Location = new System.Drawing.Point(80, 218);
+            this.pbScan888.Margin = new System.Windows.Forms.Padding(0);
+            this.pbScan888.Name = "pbScan888";
+            this.pbScan888.Padding = new System.Windows.Forms.Padding(2);
+            this.pbScan888.Size = new System.Drawing.Size(24, 24);
+            this.pbScan888.TabIndex = 13;
+            this.pbScan888.UseVisualStyleBackColor = false;
+            // 
+            // comboGame
+            // 
+            this.comboGame.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboGame.FormattingEnabled = true;
+            this.comboGame.Items.AddRange(new object[] {
+            "Hold\'em",
+            "Omaha",
+            "Omaha Hi/Lo"});
+            this.comboGame.Location = new System.Drawing.Point(8, 20);
+            this.comboGame.Name = "comboGame";
+            this.comboGame.Size = new System.Drawing.Size(96, 21);
+            this.comboGame.TabIndex = 0;
+            // 
+            // cbAutoScan
+            // 
+            this.cbAutoScan.AutoSize = true;
+            this.cbAutoScan.Location = new System.Drawing.Point(8, 48);
+            this.cbAutoScan.Name = "cbAutoScan";
+            this.cbAutoScan.Size = new System.Drawing.Size(99, 17);
+            this.cbAutoScan.TabIndex = 1;
+            this.cbAutoScan.Text = "Auto scan every";
+            this.cbAutoScan.UseVisualStyleBackColor = true;
+            this.cbAutoScan.CheckedChanged += new System.EventHandler(this.cbAutoScan_CheckedChanged);
+            // 
+            // comboAutoScan
+            // 
+            this.comboAutoScan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboAutoScan.FormattingEnabled = true;
+            this.comboAutoScan.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "5",
+            "10",
+            "15",
+            "30",
+            "60"});
+            this.comboAutoScan.Location = new System.Drawing.Point(24, 68);
+            this.comboAutoScan.Name = "comboAutoScan";
+            this.comboAutoScan.Size = new System.Drawing.Size(44, 21);
+            this.comboAutoScan.TabIndex = 2;
+            this.comboAutoScan.SelectedIndexChanged += new System.EventHandler(this.comboAutoScan_SelectedIndexChanged);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(72, 71);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(43, 13);
+            this.label8.TabIndex = 3;
+            this.label8.Text = "minutes";
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(6, 94);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(80, 13);
+            this.label7.TabIndex = 4;
+            this.label7.Text = "Scoring profile:";
+            // 
+            // cbScore
+            // 
+            this.cbScore.FormattingEnabled = true;
+            this.cbScore.Location = new System.Drawing.Point(8, 110);
+            this.cbScore.Name = "cbScore";
+            this.cbScore.Size = new System.Drawing.Size(110, 21);
+            this.cbScore.TabIndex = 5;
+            this.cbScore.TextChanged += new System.EventHandler(this.cbScore_TextChanged);
+            // 
+            // dgvStakes
+            // 
+            this.dgvStakes.AllowUserToAddRows = false;
+            this.dgvStakes.AllowUserToDeleteRows = false;
+            this.dgvStakes.AllowUserToResizeRows = false;
+            this.dgvStakes.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvStakes.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgvStakes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvStakes.Location = new System.Drawing.Point(4, 20);
+            this.dgvStakes.Name = "dgvStakes";
+            this.dgvStakes.ReadOnly = true;
+            this.dgvStakes.RowHeadersVisible = false;
+            this.dgvStakes.Size = new System.Drawing.Size(121, 300);
+            this.dgvStakes.TabIndex = 0;
+            this.dgvStakes.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStakes_CellClick);
+            this.dgvStakes.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvStakes_CellPainting);
+            // 
+            // bwScanPTY
+            // 
+            this.bwScanPTY.WorkerReportsProgress = true;
+            this.bwScanPTY.WorkerSupportsCancellation = true;
+            // 
+            // bwScanFTP
+            // 
+            this.bwScanFTP.WorkerReportsProgress = true;
+            this.bwScanFTP.WorkerSupportsCancellation = true;
+            // 
+            // bwScanIP
+            // 
+            this.bwScanIP.WorkerReportsProgress = true;
+            this.bwScanIP.WorkerSupportsCancellation = true;
+            // 
+            // bwScanStars
+            // 
+            this.bwScanStars.WorkerReportsProgress = true;
+            this.bwScanStars.WorkerSupportsCancellation = true;
+            // 
+            // bwScanEverest
+            // 
+            this.bwScanEverest.WorkerReportsProgress = true;
+            this.bwScanEverest.WorkerSupportsCancellation = true;
+            // 
+            // bwScanPrima
+            // 
+            this.bwScanPrima.WorkerReportsProgress = true;
+            this.bwScanPrima.WorkerSupportsCancellation = true;
+            // 
+            // bwScanABS
+            // 
+            this.bwScanABS.WorkerReportsProgress = true;
+            this.bwScanABS.WorkerSupportsCancellation = true;
+            this.bwScanABS.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanABS_DoWork);
+            this.bwScanABS.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanABS.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
+            // 
+            // bwScanOngame
+            // 
+            this.bwScanOngame.WorkerReportsProgress = true;
+            this.bwScanOngame.WorkerSupportsCancellation = true;
+            // 
+            // bwScanMerge
+            // 
+            this.bwScanMerge.WorkerReportsProgress = true;
+            this.bwScanMerge.WorkerSupportsCancellation = true;
+            // 
+            // bwScan888
+            // 
+            this.bwScan888.WorkerReportsProgress = true;
+            this.bwScan888.WorkerSupportsCancellation = true;
+            // 
+            // bwScanBodog
+            // 
+            this.bwScanBodog.WorkerReportsProgress = true;
+            this.bwScanBodog.WorkerSupportsCancellation = true;
+            // 
+            // tAutoScan
+            // 
+            this.tAutoScan.Tick += new System.EventHandler(this.tAutoScan_Tick);
+            // 
+            // m_ImageList
+            // 
+            this.m_ImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.m_ImageList.ImageSize = new System.Drawing.Size(16, 16);
+            this.m_ImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.m_ImageList.Images.Add("play", global::Scanner.Properties.Resources.play);
+            this.m_ImageList.Images.Add("scanico", global::Scanner.Properties.Resources.scanico);
+            this.m_ImageList.Images.Add("smoothon", global::Scanner.Properties.Resources.smoothon);
+            this.m_ImageList.Images.Add("none", global::Scanner.Properties.Resources.none);
+            this.m_ImageList.Images.Add("party", global::Scanner.Properties.Resources.party);
+            this.m_ImageList.Images.Add("stars", global::Scanner.Properties.Resources.stars);
+            this.m_ImageList.Images.Add("ftp", global::Scanner.Properties.Resources.ftp);
+            this.m_ImageList.Images.Add("abs", global::Scanner.Properties.Resources.abs);
+            this.m_ImageList.Images.Add("jackpot", global::Scanner.Properties.Resources.jackpot);
+            this.m_ImageList.Images.Add("empty", global::Scanner.Properties.Resources.empty);
+            // 
+            // m_ImageListSmall
+            // 
+            this.m_ImageListSmall.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.m_ImageListSmall.ImageSize = new System.Drawing.Size(12, 12);
+            this.m_ImageListSmall.TransparentColor = System.Drawing.Color.Transparent;
+            this.m_ImageListSmall.Images.Add("speed", global::Scanner.Properties.Resources.speed);
+            this.m_ImageListSmall.Images.Add("ante", global::Scanner.Properties.Resources.ante);
+            this.m_ImageListSmall.Images.Add("cap", global::Scanner.Properties.Resources.cap);
+            this.m_ImageListSmall.Images.Add("deep", global::Scanner.Properties.Resources.deep);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.Controls.Add(this.tbcLeft);
             this.Controls.Add(this.pbHideTables);
             this.Controls.Add(this.pbHidePlayers);
-            this.Controls.Add(this.cbGBP);
-            this.Controls.Add(this.cbEUR);
-            this.Controls.Add(this.cbUSD);
             this.Controls.Add(this.pbCustom);
             this.Controls.Add(this.cbSmooth);
-            this.Controls.Add(this.pbScanOngame);
-            this.Controls.Add(this.cbOngame);
             this.Controls.Add(this.lTableDenom);
             this.Controls.Add(this.lTableNom);
             this.Controls.Add(this.dgvAllPlayers);
@@ -785,43 +1299,22 @@ namespace Scanner
             this.Controls.Add(this.pbRegulars);
             this.Controls.Add(this.pbFriends);
             this.Controls.Add(this.pbPlayerProfile);
-            this.Controls.Add(this.pbScanParty);
-            this.Controls.Add(this.cbParty);
-            this.Controls.Add(this.cbTilt);
-            this.Controls.Add(this.cbAbsolute);
-            this.Controls.Add(this.cbIPoker);
-            this.Controls.Add(this.cbPrima);
-            this.Controls.Add(this.cbStars);
-            this.Controls.Add(this.cbEverest);
-            this.Controls.Add(this.cbSixMax);
-            this.Controls.Add(this.cbFullring);
-            this.Controls.Add(this.cbHeadsUp);
             this.Controls.Add(this.pbCancel);
             this.Controls.Add(this.dgvPlayers);
             this.Controls.Add(this.dgvTables);
-            this.Controls.Add(this.cbLimit);
-            this.Controls.Add(this.cbNoLimit);
-            this.Controls.Add(this.cbPotLimit);
             this.Controls.Add(this.pbPDisplay);
-            this.Controls.Add(this.pbScanEverest);
-            this.Controls.Add(this.pbScanStars);
-            this.Controls.Add(this.pbScanPrima);
-            this.Controls.Add(this.pbScanIPoker);
-            this.Controls.Add(this.pbScanABS);
-            this.Controls.Add(this.pbScanTilt);
-            this.Controls.Add(this.cbMerge);
-            this.Controls.Add(this.cb888);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.pbHide);
             this.Controls.Add(this.pbAllPDisplay);
             this.Controls.Add(this.pbTDisplay);
             this.Controls.Add(this.pBHideAllPlayers);
-            this.Controls.Add(this.cbBodog);
             this.Name = "Form1";
             this.Size = new System.Drawing.Size(1225, 418);
+            this.Load += new System.EventHandler(this.Form1_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvTables)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPlayers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPlayers)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvStakes)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -449,29 +449,29 @@ namespace Scanner
                     // buddies and regulars are checked in that order. The first condition that
                     // holds and has its profile switch on wins, and the cell keeps its default
                     // colour otherwise.
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionForeColor = Color.Black;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionForeColor = Color.Black;
                 }
                 else if (tableObj.WaitingFor && Global.m_stProfile.m_bColorWaitingFor)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = tableObj.WaitClr;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = tableObj.WaitClr;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.BackColor = tableObj.WaitClr;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionBackColor = tableObj.WaitClr;
                 }
                 else if (tableObj.Friends > 0 && Global.m_stProfile.m_bColorFriend)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorFriend;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
                 }
                 else if (tableObj.Buddies > 0 && Global.m_stProfile.m_bColorBuddy)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
                 }
                 else if (tableObj.Regulars > 0 && Global.m_stProfile.m_bColorRegular)
                 {
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
-                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorRegular;
+                    dgvAllPlayers.Rows[e.RowIndex].Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
                 }
             }
 
@@ -731,49 +731,48 @@ namespace Scanner
             DataGridViewRow dataGridViewRow = dgvAllPlayers.Rows[rowindex];
             Player player = (Player)dataGridViewRow.DataBoundItem;
 
-            // Cell indexes in this grid are AllPColumn values plus one, so every lookup here adds
-            // one. dgvAllPlayers_RowsAdded uses the same offset for the table name cell.
-            if (columnindex == (int)AllPColumn.Name + 1)
+            // Cell indexes in this grid are AllPColumn values, the order its columns are added in.
+            if (columnindex == (int)AllPColumn.Name)
             {
                 if (player.TableObj.SittingAt && Global.m_stProfile.m_bColorSittingAt)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionForeColor = Color.Black;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorSittingAt;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionForeColor = Color.Black;
                 }
                 else if (player.TableObj.WaitingFor && Global.m_stProfile.m_bColorWaitingFor)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = player.TableObj.WaitClr;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = player.TableObj.WaitClr;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = player.TableObj.WaitClr;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = player.TableObj.WaitClr;
                 }
                 else if (player.TableObj.Friends > 0 && Global.m_stProfile.m_bColorFriend)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorFriend;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorFriend;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorFriend;
                 }
                 else if (player.TableObj.Buddies > 0 && Global.m_stProfile.m_bColorBuddy)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorBuddy;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorBuddy;
                 }
                 else if (player.TableObj.Regulars > 0 && Global.m_stProfile.m_bColorRegular)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = Global.m_stProfile.m_ColorRegular;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = Global.m_stProfile.m_ColorRegular;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = Global.m_stProfile.m_ColorRegular;
                 }
                 else
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.BackColor = dataGridViewRow.DefaultCellStyle.BackColor;
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.SelectionBackColor = dataGridViewRow.DefaultCellStyle.SelectionBackColor;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.BackColor = dataGridViewRow.DefaultCellStyle.BackColor;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.SelectionBackColor = dataGridViewRow.DefaultCellStyle.SelectionBackColor;
                 }
 
                 if (player.TableObj.IsOpen)
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.Font = m_BoldFont;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.Font = m_BoldFont;
                 }
                 else
                 {
-                    dataGridViewRow.Cells[(int)AllPColumn.Name + 1].Style.Font = m_Font;
+                    dataGridViewRow.Cells[(int)AllPColumn.Name].Style.Font = m_Font;
                 }
             }
 
@@ -781,67 +780,67 @@ namespace Scanner
             // plus-one offset.
             switch (columnindex)
             {
-                case (int)AllPColumn.Stack + 1:
+                case (int)AllPColumn.Stack:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.StackClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.StackClr;
                     break;
-                case (int)AllPColumn.Hands + 1:
+                case (int)AllPColumn.Hands:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.HandsClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.HandsClr;
                     break;
-                case (int)AllPColumn.Won + 1:
+                case (int)AllPColumn.Won:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WonClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WonClr;
                     break;
-                case (int)AllPColumn.VPIP + 1:
+                case (int)AllPColumn.VPIP:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.VpipClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.VpipClr;
                     break;
-                case (int)AllPColumn.Rating + 1:
+                case (int)AllPColumn.Rating:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.RatingClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.RatingClr;
                     break;
-                case (int)AllPColumn.Score + 1:
+                case (int)AllPColumn.Score:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.ScoreClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.ScoreClr;
                     break;
-                case (int)AllPColumn.TCount + 1:
+                case (int)AllPColumn.TCount:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.TCountClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.TCountClr;
                     break;
-                case (int)AllPColumn.PFR + 1:
+                case (int)AllPColumn.PFR:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.PfrClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.PfrClr;
                     break;
-                case (int)AllPColumn.TBet + 1:
+                case (int)AllPColumn.TBet:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.TBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.TBetClr;
                     break;
-                case (int)AllPColumn.AF + 1:
+                case (int)AllPColumn.AF:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.AfClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.AfClr;
                     break;
-                case (int)AllPColumn.WHWSF + 1:
+                case (int)AllPColumn.WHWSF:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WhwsfClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WhwsfClr;
                     break;
-                case (int)AllPColumn.WSD + 1:
+                case (int)AllPColumn.WSD:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WsdClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WsdClr;
                     break;
-                case (int)AllPColumn.WTSD + 1:
+                case (int)AllPColumn.WTSD:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.WtsdClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.WtsdClr;
                     break;
-                case (int)AllPColumn.BB100 + 1:
+                case (int)AllPColumn.BB100:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.BB100Clr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.BB100Clr;
                     break;
-                case (int)AllPColumn.ColdCall + 1:
+                case (int)AllPColumn.ColdCall:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.ColdCallClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.ColdCallClr;
                     break;
-                case (int)AllPColumn.FoldToFlopCBet + 1:
+                case (int)AllPColumn.FoldToFlopCBet:
                     dataGridViewRow.Cells[columnindex].Style.BackColor = player.FoldToFlopCBetClr;
                     dataGridViewRow.Cells[columnindex].Style.SelectionBackColor = player.FoldToFlopCBetClr;
                     break;

@@ -52,7 +52,7 @@ namespace Scanner
         private EnumWindows m_AbsoluteTables = new EnumWindows("DxWndClass");
 
         /*read the database connection from the tracker config once and cache it*/
-        private string GetConnectionString()
+        internal string GetConnectionString()
         {
             if (ConnectionString != "")
                 return ConnectionString;

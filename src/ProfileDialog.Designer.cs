@@ -11,6 +11,7 @@ namespace Scanner
         private System.Windows.Forms.DataGridView dgvRules;
         private System.Windows.Forms.Button pcCancel;
         private System.Windows.Forms.Button pbDelete;
+        private System.Windows.Forms.Button pbEdit;
 
         protected override void Dispose(bool disposing)
         {
@@ -30,6 +31,7 @@ namespace Scanner
             this.cbStatistic = new System.Windows.Forms.ComboBox();
             this.pbNew = new System.Windows.Forms.Button();
             this.pbDelete = new System.Windows.Forms.Button();
+            this.pbEdit = new System.Windows.Forms.Button();
             this.dgvRules = new System.Windows.Forms.DataGridView();
             this.lStatistic = new System.Windows.Forms.Label();
             this.tableLayoutPanel1.SuspendLayout();
@@ -46,6 +48,7 @@ namespace Scanner
             this.tableLayoutPanel1.Controls.Add(this.cbStatistic, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.pbNew, 0, 2);
             this.tableLayoutPanel1.Controls.Add(this.pbDelete, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.pbEdit, 0, 3);
             this.tableLayoutPanel1.Controls.Add(this.dgvRules, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.lStatistic, 0, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -56,7 +59,7 @@ namespace Scanner
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 10F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanel1.Size = new System.Drawing.Size(542, 373);
             this.tableLayoutPanel1.TabIndex = 0;
@@ -120,6 +123,15 @@ namespace Scanner
             this.pbDelete.Text = "Delete";
             this.pbDelete.UseVisualStyleBackColor = true;
             this.pbDelete.Click += new System.EventHandler(this.pbDelete_Click);
+            // 
+            // pbEdit
+            // 
+            this.pbEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pbEdit.Name = "pbEdit";
+            this.pbEdit.TabIndex = 6;
+            this.pbEdit.Text = "Edit";
+            this.pbEdit.UseVisualStyleBackColor = true;
+            this.pbEdit.Click += new System.EventHandler(this.pbEdit_Click);
             // 
             // dgvRules
             // 

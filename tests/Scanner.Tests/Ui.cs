@@ -72,7 +72,7 @@ namespace Scanner.Tests
                 t.Start();
                 ready.WaitOne();
                 if (error != null)
-                    throw new Exception("Start failed", error);
+                    throw new Exception("Start failed: " + error, error);
             }
         }
 
@@ -106,7 +106,7 @@ namespace Scanner.Tests
                 }
             });
             if (error != null)
-                throw new Exception("On the UI thread", error);
+                throw new Exception("On the UI thread: " + error, error);
         }
 
         public static T Get<T>(Func<T> f)
@@ -132,8 +132,8 @@ namespace Scanner.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog of type T that opens on the UI thread: act runs on it, then it
-        /// closes with the given result.
+        /// Answers the next dialog of type T that opens (other than the host window): act runs on
+        /// it, on its own thread, then it closes with the given result.
         /// </summary>
         public static void Answer<T>(Action<T> act, DialogResult result) where T : Form
         {
@@ -144,17 +144,39 @@ namespace Scanner.Tests
                 foreach (Form f in Application.OpenForms)
                 {
                     T dlg = f as T;
-                    if (dlg != null && dlg.Visible)
+                    if (dlg != null && dlg != m_Window && dlg.Visible)
                     {
                         timer.Stop();
                         timer.Dispose();
-                        act(dlg);
-                        dlg.DialogResult = result;
+                        MethodInvoker close = delegate
+                        {
+                            act(dlg);
+                            dlg.DialogResult = result;
+                        };
+                        if (dlg.InvokeRequired)
+                            dlg.BeginInvoke(close);
+                        else
+                            close();
                         return;
                     }
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Every text a dialog shows: its title, its controls' texts and the text a message box
+        /// paints itself.
+        /// </summary>
+        public static string TextOf(Control c)
+        {
+            string s = c.Text;
+            foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                if (fi.FieldType == typeof(string))
+                    s += "\n" + fi.GetValue(c);
+            foreach (Control child in c.Controls)
+                s += "\n" + TextOf(child);
+            return s;
         }
 
         /// <summary>

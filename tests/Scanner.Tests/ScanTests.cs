@@ -1,0 +1,253 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Scanner.Tests
+{
+    /// <summary>
+    /// The player lookup in the tracker database and the Absolute lobby scan, through the
+    /// scanner's own code on the stand-ins.
+    /// </summary>
+    public class ScanTests
+    {
+        private static List<Table> Tables()
+        {
+            return Ui.Get(() => Ui.Field<SortableBindingList<Table>>(Ui.Scanner, "g_Tables").ToList());
+        }
+
+        private static Player Seat(Table t, string name)
+        {
+            return t.PlayerList.First(p => p.Name == name);
+        }
+
+        /// <summary>
+        /// The manual tab set for an Absolute Hold'em scan of the 0.50/1 and 1/2 stakes, six-max
+        /// and full ring, no and fixed limit, dollars.
+        /// </summary>
+        public static void ManualScan(string room)
+        {
+            Ui.Run(() =>
+            {
+                Form1 f = Ui.Scanner;
+                Global.WriteMyBoolSetting("FFI_ABSOLUTE", true);
+                Ui.Field<TabControl>(f, "tbcLeft").SelectedIndex = 0;
+                foreach (string cb in new[] { "cbParty", "cbTilt", "cbAbsolute", "cbIPoker", "cbPrima", "cbStars", "cbEverest", "cbOngame", "cbMerge", "cb888", "cbBodog", "cbHeadsUp", "cbPotLimit", "cbEUR", "cbGBP" })
+                    Ui.Field<CheckBox>(f, cb).Checked = false;
+                foreach (string cb in new[] { room, "cbSixMax", "cbFullring", "cbNoLimit", "cbLimit", "cbUSD" })
+                    Ui.Field<CheckBox>(f, cb).Checked = true;
+                Ui.Field<ComboBox>(f, "comboGame").SelectedIndex = 0;
+                foreach (Stake s in Ui.Field<SortableBindingList<Stake>>(f, "g_StakeList"))
+                {
+                    s.Scan = s.Description == "0.50/1" || s.Description == "1/2";
+                    s.Show = true;
+                }
+                Ui.Field<SortableBindingList<Table>>(f, "g_Tables").Clear();
+                f.g_PlayerStatCache.Clear();
+            });
+        }
+
+        public static void WaitForScan()
+        {
+            System.Threading.Thread.Sleep(500);
+            Assert.True(Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(Ui.Scanner, "bwScanABS").IsBusy && Form1.m_Threads.Count == 0, 60000));
+        }
+
+        [Fact]
+        public void LookupFillsTheTableWithThePlayersStats()
+        {
+            Ui.Start();
+            Ui.Run(() => Ui.Scanner.g_PlayerStatCache.Clear());
+            Table t = null;
+            Ui.Run(() => t = new Table(PokerRoom.Absolute, "Lookup (6 max)", TStruc.NL, "0.50/1", "3/6", "0", "10", PokerGame.Holdem, "30"));
+            Ui.Scanner.QueryForPlayer2(new[] { "Alice", "1", "100", "Bob", "2", "50", "Ivan", "3", "70" }, 0, ref t, PokerRoom.Absolute, false, false);
+
+            Assert.Contains(t, Tables());
+            Player alice = Seat(t, "Alice");
+            Assert.Equal(300, alice.Hands);
+            Assert.Equal(30, alice.Vpip, 2);
+            Assert.Equal(20, alice.Pfr, 2);
+            Assert.Equal(125, alice.Won, 2);
+            Assert.Equal(10, alice.BB100, 2);
+            Assert.Equal(400, Seat(t, "Bob").Hands);
+            Assert.Equal(0, Seat(t, "Ivan").Hands);
+            Assert.Equal(22.5, t.avgVPIP, 2);
+            Assert.Equal(30, t.maxVPIP, 2);
+
+            // The second lookup of Alice comes from the cache, even with the database unreachable.
+            FieldConnection("Host=127.0.0.1;Port=1;Username=x;Password=x;DATABASE=x");
+            try
+            {
+                Table t2 = null;
+                Ui.Run(() => t2 = new Table(PokerRoom.Absolute, "Cached (6 max)", TStruc.NL, "0.50/1", "1/6", "0", "10", PokerGame.Holdem, "30"));
+                Ui.Scanner.QueryForPlayer2(new[] { "Alice", "1", "100" }, 0, ref t2, PokerRoom.Absolute, false, false);
+                Assert.Equal(300, Seat(t2, "Alice").Hands);
+            }
+            finally
+            {
+                FieldConnection("");
+            }
+        }
+
+        private static void FieldConnection(string value)
+        {
+            typeof(PlayerCollection).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, value);
+        }
+
+        [Fact]
+        public void NineMaxStatsAreFullRingStats()
+        {
+            Ui.Start();
+            SortableBindingList<Player> list = new SortableBindingList<Player>();
+            Ui.Run(() => list.Add(new Player(PokerRoom.Absolute, "Nine", "1/2", "Bob", "1", "100", null, TType.NINEMAX, PokerGame.DontCare, null)));
+            Dictionary<string, ScannedPlayer> stats = PlayerCollection.GetPlayerStats2(list, PokerRoom.Absolute, TType.NINEMAX, PokerGame.DontCare);
+            Assert.Equal(600, stats["Bob"].Totalhands);
+        }
+
+        [Fact]
+        public void AbsoluteScanListsTheTablesThatPassStakesSeatsAndFilters()
+        {
+            Ui.Start();
+            Ui.CopyLobby();
+            File.WriteAllText(Path.Combine(Ui.AppPath, "Lobby", "windows.txt"), "DxWndClass;Alpha - 0.50/1 NL\n");
+            ManualScan("cbAbsolute");
+            Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+            WaitForScan();
+
+            List<Table> tables = Tables();
+            Assert.Equal(new[] { "Alpha (6 max)", "Bravo", "Delta" }, tables.Select(x => x.Name).OrderBy(x => x).ToArray());
+            Table alpha = tables.First(x => x.Name == "Alpha (6 max)");
+            Assert.True(alpha.IsOpen);
+            Assert.False(tables.First(x => x.Name == "Bravo").IsOpen);
+            Assert.Equal(300, Seat(alpha, "Alice").Hands);
+            Assert.Equal(200, Seat(alpha, "Dave").Hands);
+            Assert.Equal(TStruc.FL, tables.First(x => x.Name == "Delta").Struct);
+            Assert.True(tables.First(x => x.Name == "Delta").IsJackpot);
+            // The scan result log lists every player found.
+            Assert.Contains(";Alice;", File.ReadAllText(Path.Combine(Ui.AppPath, "Logs", "ScanResult.Log")));
+        }
+
+        [Fact]
+        public void AMissingLobbyEndsTheScanWithItsMessage()
+        {
+            Ui.Start();
+            ManualScan("cbAbsolute");
+            File.Delete(Path.Combine(Ui.AppPath, "Lobby", "absolute.txt"));
+            string text = null;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Ui.Answer<Form>(d => text = Ui.TextOf(d), DialogResult.OK);
+                    Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick();
+                });
+                WaitForScan();
+                Assert.True(Ui.WaitFor(() => text != null));
+                Assert.Contains("Could not detect", text);
+                Assert.Empty(Tables());
+            }
+            finally
+            {
+                Ui.CopyLobby();
+            }
+        }
+
+        [Fact]
+        public void JoinedAndOpenedTablesShowAfterTheNextScan()
+        {
+            Ui.Start();
+            Ui.CopyLobby();
+            ManualScan("cbAbsolute");
+            Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+            WaitForScan();
+            Ui.Run(() =>
+            {
+                DataGridView grid = Ui.Field<DataGridView>(Ui.Scanner, "dgvTables");
+                grid.ClearSelection();
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Selected = ((Table)r.DataBoundItem).Name == "Bravo";
+                Ui.Call(Ui.Scanner, "pbJoin_Click", null, null);
+                grid.ClearSelection();
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Selected = ((Table)r.DataBoundItem).Name == "Delta";
+                Ui.Call(Ui.Scanner, "pbOpen_Click", null, null);
+            });
+            Assert.Contains("absolute;Bravo", File.ReadAllText(Path.Combine(Ui.AppPath, "Lobby", "waiting.txt")));
+            Assert.Contains("Delta", File.ReadAllText(Path.Combine(Ui.AppPath, "Lobby", "windows.txt")));
+
+            ManualScan("cbAbsolute");
+            Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+            WaitForScan();
+            List<Table> tables = Tables();
+            Assert.True(tables.First(x => x.Name == "Bravo").WaitingFor);
+            Assert.False(tables.First(x => x.Name == "Alpha (6 max)").WaitingFor);
+            Assert.True(tables.First(x => x.Name == "Delta").IsOpen);
+        }
+
+        private static System.Diagnostics.Process m_Server;
+
+        /// <summary>
+        /// The scan server stand-in on this machine, at the address the tests' config gives the
+        /// proxy, serving the lobby files beside the exe.
+        /// </summary>
+        public static void StartScanServer()
+        {
+            if (m_Server != null)
+                return;
+            m_Server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "ScanServer.exe 8765 .")
+            {
+                WorkingDirectory = Ui.AppPath,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            System.AppDomain.CurrentDomain.ProcessExit += delegate { m_Server.Kill(); };
+            System.Threading.Thread.Sleep(1500);
+        }
+
+        [Fact]
+        public void ServerSideScanListsTheServersTables()
+        {
+            Ui.Start();
+            Ui.CopyLobby();
+            StartScanServer();
+            ManualScan("cbAbsolute");
+            Global.m_stProfile.m_CERServerSide = true;
+            // Behind the server-scan licence check, as behind the licence gate.
+            Global.g_AllowSSS = true;
+            try
+            {
+                Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+                WaitForScan();
+                List<Table> tables = Tables();
+                Assert.Contains("Alpha (6 max)", tables.Select(x => x.Name));
+                Assert.Contains("Delta", tables.Select(x => x.Name));
+                Assert.DoesNotContain("Charlie (heads up)", tables.Select(x => x.Name));
+                Assert.DoesNotContain("Echo (6 max)", tables.Select(x => x.Name));
+                Table delta = tables.First(x => x.Name == "Delta");
+                Assert.True(delta.IsJackpot);
+                Assert.StartsWith("Scaned: ", delta.TimeStamp);
+                Assert.Equal(600, Seat(delta, "Bob").Hands);
+
+                // No table at all: with m_ISSwitch 1 the scanner switches to client-side scanning.
+                ManualScan("cbAbsolute");
+                Ui.Run(() =>
+                {
+                    foreach (Stake s in Ui.Field<SortableBindingList<Stake>>(Ui.Scanner, "g_StakeList"))
+                        s.Scan = s.Description == "2/4";
+                });
+                Global.m_stProfile.m_ISSwitch = 1;
+                Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+                WaitForScan();
+                Assert.Empty(Tables());
+                Assert.False(Global.m_stProfile.m_CERServerSide);
+            }
+            finally
+            {
+                Global.m_stProfile.m_CERServerSide = false;
+                Global.m_stProfile.m_ISSwitch = 0;
+                Global.g_AllowSSS = false;
+            }
+        }
+    }
+}
