@@ -97,6 +97,91 @@ namespace Scanner
             this.label7 = new System.Windows.Forms.Label();
             this.cbScore = new System.Windows.Forms.ComboBox();
             this.dgvStakes = new System.Windows.Forms.DataGridView();
+            this.tableLayoutPanel8 = new System.Windows.Forms.TableLayoutPanel();
+            this.label10 = new System.Windows.Forms.Label();
+            this.wzComboGame = new System.Windows.Forms.ComboBox();
+            this.pbAddProfile = new System.Windows.Forms.Button();
+            this.dgvWizzard = new System.Windows.Forms.DataGridView();
+            this.cbWizzardFilter = new System.Windows.Forms.CheckBox();
+            this.tableLayoutPanel14 = new System.Windows.Forms.TableLayoutPanel();
+            this.wzDesc = new System.Windows.Forms.Button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoDefaultYes = new System.Windows.Forms.RadioButton();
+            this.rdoDefaultNo = new System.Windows.Forms.RadioButton();
+            this.rdoDefault = new System.Windows.Forms.RadioButton();
+            this.label14 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel15 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoDeepYes = new System.Windows.Forms.RadioButton();
+            this.rdoDeepNo = new System.Windows.Forms.RadioButton();
+            this.rdoDeep = new System.Windows.Forms.RadioButton();
+            this.label15 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel16 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoAnteYes = new System.Windows.Forms.RadioButton();
+            this.rdoAnteNo = new System.Windows.Forms.RadioButton();
+            this.rdoAnte = new System.Windows.Forms.RadioButton();
+            this.label16 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel17 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoSpeedYes = new System.Windows.Forms.RadioButton();
+            this.rdoSpeedNo = new System.Windows.Forms.RadioButton();
+            this.rdoSpeed = new System.Windows.Forms.RadioButton();
+            this.label17 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel18 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoCapYes = new System.Windows.Forms.RadioButton();
+            this.rdoCapNo = new System.Windows.Forms.RadioButton();
+            this.rdoCap = new System.Windows.Forms.RadioButton();
+            this.label18 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel19 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoJackpotYes = new System.Windows.Forms.RadioButton();
+            this.rdoJackpotNo = new System.Windows.Forms.RadioButton();
+            this.rdoJackpot = new System.Windows.Forms.RadioButton();
+            this.label19 = new System.Windows.Forms.Label();
+            this.tableLayoutPanel20 = new System.Windows.Forms.TableLayoutPanel();
+            this.rdoShallowYes = new System.Windows.Forms.RadioButton();
+            this.rdoShallowNo = new System.Windows.Forms.RadioButton();
+            this.rdoShallow = new System.Windows.Forms.RadioButton();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.splitContainer3 = new System.Windows.Forms.SplitContainer();
+            this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel12 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel13 = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanel10 = new System.Windows.Forms.TableLayoutPanel();
+            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel3 = new System.Windows.Forms.FlowLayoutPanel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.lPlayerNom = new System.Windows.Forms.Label();
+            this.lPlayerDenom = new System.Windows.Forms.Label();
+            this.lPlayerPercentage = new System.Windows.Forms.Label();
+            this.cbAllPlayer = new System.Windows.Forms.CheckBox();
+            this.progress = new System.Windows.Forms.ProgressBar();
+            this.pbNewTableFilter = new System.Windows.Forms.Button();
+            this.dgvTableFilter = new System.Windows.Forms.DataGridView();
+            this.rtbTableFilter = new System.Windows.Forms.RichTextBox();
+            this.pbNewPlayerFilter = new System.Windows.Forms.Button();
+            this.dgvAllPFilter = new System.Windows.Forms.DataGridView();
+            this.rtbPlayerFilter = new System.Windows.Forms.RichTextBox();
+            this.pbAlias = new System.Windows.Forms.Button();
+            this.pbRatings = new System.Windows.Forms.Button();
+            this.pbClose = new System.Windows.Forms.Button();
+            this.pbClearCache = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.pbHelp = new System.Windows.Forms.Button();
             this.bwScanPTY = new System.ComponentModel.BackgroundWorker();
             this.bwScanFTP = new System.ComponentModel.BackgroundWorker();
             this.bwScanIP = new System.ComponentModel.BackgroundWorker();
@@ -115,6 +200,12 @@ namespace Scanner
             ((System.ComponentModel.ISupportInitialize)(this.dgvPlayers)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPlayers)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStakes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTableFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvAllPFilter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWizzard)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
             this.SuspendLayout();
             // 
             // button1
@@ -139,7 +230,7 @@ namespace Scanner
             this.dgvTables.AllowUserToAddRows = false;
             this.dgvTables.AllowUserToDeleteRows = false;
             this.dgvTables.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
-            this.dgvTables.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom));
+            this.dgvTables.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTables.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
             this.dgvTables.BackgroundColor = System.Drawing.SystemColors.AppWorkspace;
             this.dgvTables.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -161,6 +252,7 @@ namespace Scanner
             this.dgvTables.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTables_CellDoubleClick);
             this.dgvTables.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvTables_CellFormatting);
             this.dgvTables.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_CellMouseClick);
+            this.dgvTables.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_SelectionChanged);
             this.dgvTables.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvTables_CellPainting);
             this.dgvTables.CellToolTipTextNeeded += new System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler(this.dgvTables_CellToolTipTextNeeded);
             this.dgvTables.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvTables_ColumnHeaderMouseClick);
@@ -171,8 +263,10 @@ namespace Scanner
             // dgvPlayers
             // 
             this.dgvPlayers.AccessibleDescription = "Right";
+            this.dgvPlayers.AllowUserToAddRows = false;
+            this.dgvPlayers.AllowUserToDeleteRows = false;
             this.dgvPlayers.AccessibleName = "Right";
-            this.dgvPlayers.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom));
+            this.dgvPlayers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPlayers.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvPlayers.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
             this.dgvPlayers.BackgroundColor = System.Drawing.SystemColors.AppWorkspace;
@@ -188,6 +282,8 @@ namespace Scanner
             this.dgvPlayers.Size = new System.Drawing.Size(442, 326);
             this.dgvPlayers.TabIndex = 11;
             this.dgvPlayers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlayers_CellDoubleClick);
+            this.dgvPlayers.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPlayers_RowHeaderMouseDoubleClick);
+            this.dgvPlayers.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvPlayers_RowPostPaint);
             this.dgvPlayers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPlayers_CellClick);
             this.dgvPlayers.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvPlayers_CellFormatting);
             this.dgvPlayers.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvPlayers_CellPainting);
@@ -513,8 +609,10 @@ namespace Scanner
             // dgvAllPlayers
             // 
             this.dgvAllPlayers.AccessibleDescription = "Right";
+            this.dgvAllPlayers.AllowUserToAddRows = false;
+            this.dgvAllPlayers.AllowUserToDeleteRows = false;
             this.dgvAllPlayers.AccessibleName = "Right";
-            this.dgvAllPlayers.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom));
+            this.dgvAllPlayers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAllPlayers.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgvAllPlayers.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
             this.dgvAllPlayers.BackgroundColor = System.Drawing.SystemColors.AppWorkspace;
@@ -529,6 +627,8 @@ namespace Scanner
             this.dgvAllPlayers.Size = new System.Drawing.Size(177, 326);
             this.dgvAllPlayers.TabIndex = 16;
             this.dgvAllPlayers.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPlayers_CellDoubleClick);
+            this.dgvAllPlayers.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAllPlayers_RowHeaderMouseDoubleClick);
+            this.dgvAllPlayers.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvPlayers_RowPostPaint);
             this.dgvAllPlayers.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvAllPlayers_CellPainting);
             this.dgvAllPlayers.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvAllPlayers_MouseUp);
             this.dgvAllPlayers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPlayers_CellClick);
@@ -557,7 +657,7 @@ namespace Scanner
             this.lTableNom.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.lTableNom.Location = new System.Drawing.Point(244, 340);
             this.lTableNom.Name = "lTableNom";
-            this.lTableNom.Size = new System.Drawing.Size(40, 20);
+            this.lTableNom.Size = new System.Drawing.Size(40, 15);
             this.lTableNom.TabIndex = 17;
             this.lTableNom.Text = "0";
             this.lTableNom.TextAlign = System.Drawing.ContentAlignment.BottomRight;
@@ -567,7 +667,7 @@ namespace Scanner
             this.lTableDenom.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.lTableDenom.Location = new System.Drawing.Point(292, 340);
             this.lTableDenom.Name = "lTableDenom";
-            this.lTableDenom.Size = new System.Drawing.Size(40, 20);
+            this.lTableDenom.Size = new System.Drawing.Size(40, 15);
             this.lTableDenom.TabIndex = 17;
             this.lTableDenom.Text = "0";
             this.lTableDenom.TextAlign = System.Drawing.ContentAlignment.TopLeft;
@@ -858,13 +958,13 @@ namespace Scanner
             this.tableLayoutPanel9.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel9.Name = "tableLayoutPanel9";
             this.tableLayoutPanel9.RowCount = 6;
-            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 250F));
+            this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 264F));
             this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
             this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
             this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 82F));
             this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 140F));
             this.tableLayoutPanel9.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanel9.Size = new System.Drawing.Size(135, 800);
+            this.tableLayoutPanel9.Size = new System.Drawing.Size(135, 814);
             this.tableLayoutPanel9.TabIndex = 0;
             // 
             // groupBox1
@@ -894,7 +994,7 @@ namespace Scanner
             this.groupBox1.Controls.Add(this.pbScan888);
             this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(129, 244);
+            this.groupBox1.Size = new System.Drawing.Size(129, 258);
             this.groupBox1.TabIndex = 0;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Rooms";
@@ -967,6 +1067,7 @@ namespace Scanner
             // 
             // tabPage2
             // 
+            this.tabPage2.Controls.Add(this.tableLayoutPanel8);
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Size = new System.Drawing.Size(152, 384);
@@ -1115,6 +1216,7 @@ namespace Scanner
             this.comboGame.Name = "comboGame";
             this.comboGame.Size = new System.Drawing.Size(96, 21);
             this.comboGame.TabIndex = 0;
+            this.comboGame.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // cbAutoScan
             // 
@@ -1192,35 +1294,1189 @@ namespace Scanner
             this.dgvStakes.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStakes_CellClick);
             this.dgvStakes.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvStakes_CellPainting);
             // 
+            // tableLayoutPanel8
+            // 
+            this.tableLayoutPanel8.ColumnCount = 2;
+            this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel8.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 44F));
+            this.tableLayoutPanel8.Controls.Add(this.label10, 0, 0);
+            this.tableLayoutPanel8.Controls.Add(this.wzComboGame, 0, 1);
+            this.tableLayoutPanel8.Controls.Add(this.pbAddProfile, 1, 1);
+            this.tableLayoutPanel8.Controls.Add(this.dgvWizzard, 0, 2);
+            this.tableLayoutPanel8.Controls.Add(this.cbWizzardFilter, 0, 3);
+            this.tableLayoutPanel8.Controls.Add(this.tableLayoutPanel14, 0, 4);
+            this.tableLayoutPanel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel8.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel8.Name = "tableLayoutPanel8";
+            this.tableLayoutPanel8.RowCount = 5;
+            this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanel8.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 251F));
+            this.tableLayoutPanel8.SetColumnSpan(this.label10, 2);
+            this.tableLayoutPanel8.SetColumnSpan(this.dgvWizzard, 2);
+            this.tableLayoutPanel8.SetColumnSpan(this.cbWizzardFilter, 2);
+            this.tableLayoutPanel8.SetColumnSpan(this.tableLayoutPanel14, 2);
+            this.tableLayoutPanel8.Size = new System.Drawing.Size(152, 384);
+            this.tableLayoutPanel8.TabIndex = 0;
+            // 
+            // label10
+            // 
+            this.label10.AutoSize = true;
+            this.label10.Location = new System.Drawing.Point(3, 0);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(72, 13);
+            this.label10.TabIndex = 0;
+            this.label10.Text = "Scan profiles";
+            // 
+            // wzComboGame
+            // 
+            this.wzComboGame.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.wzComboGame.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.wzComboGame.FormattingEnabled = true;
+            this.wzComboGame.Items.AddRange(new object[] {
+            "Hold\'em",
+            "Omaha",
+            "Omaha Hi/Lo"});
+            this.wzComboGame.Name = "wzComboGame";
+            this.wzComboGame.Size = new System.Drawing.Size(100, 21);
+            this.wzComboGame.TabIndex = 1;
+            this.wzComboGame.SelectedIndexChanged += new System.EventHandler(this.wzComboGame_SelectedIndexChanged);
+            // 
+            // pbAddProfile
+            // 
+            this.pbAddProfile.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbAddProfile.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbAddProfile.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbAddProfile.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbAddProfile.Name = "pbAddProfile";
+            this.pbAddProfile.Size = new System.Drawing.Size(38, 22);
+            this.pbAddProfile.TabIndex = 2;
+            this.pbAddProfile.Text = "New";
+            this.pbAddProfile.UseVisualStyleBackColor = false;
+            this.pbAddProfile.Click += new System.EventHandler(this.button7_Click);
+            // 
+            // dgvWizzard
+            // 
+            this.dgvWizzard.AllowUserToAddRows = false;
+            this.dgvWizzard.AllowUserToDeleteRows = false;
+            this.dgvWizzard.AllowUserToResizeRows = false;
+            this.dgvWizzard.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgvWizzard.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvWizzard.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvWizzard.Name = "dgvWizzard";
+            this.dgvWizzard.ReadOnly = true;
+            this.dgvWizzard.RowHeadersVisible = false;
+            this.dgvWizzard.Size = new System.Drawing.Size(146, 55);
+            this.dgvWizzard.TabIndex = 3;
+            this.dgvWizzard.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWizzard_CellContentClick);
+            this.dgvWizzard.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWizzard_CellContentDoubleClick);
+            this.dgvWizzard.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvWizzard_CellPainting);
+            // 
+            // cbWizzardFilter
+            // 
+            this.cbWizzardFilter.AutoSize = true;
+            this.cbWizzardFilter.Name = "cbWizzardFilter";
+            this.cbWizzardFilter.Size = new System.Drawing.Size(132, 17);
+            this.cbWizzardFilter.TabIndex = 4;
+            this.cbWizzardFilter.Text = "Filter tables by profile";
+            this.cbWizzardFilter.UseVisualStyleBackColor = true;
+            this.cbWizzardFilter.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            // 
+            // tableLayoutPanel14
+            // 
+            this.tableLayoutPanel14.ColumnCount = 4;
+            this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel14.Controls.Add(this.wzDesc, 0, 0);
+            this.tableLayoutPanel14.Controls.Add(this.pictureBox1, 1, 0);
+            this.tableLayoutPanel14.Controls.Add(this.pictureBox2, 2, 0);
+            this.tableLayoutPanel14.Controls.Add(this.pictureBox3, 3, 0);
+            this.tableLayoutPanel14.Controls.Add(this.label9, 0, 1);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel11, 1, 1);
+            this.tableLayoutPanel14.Controls.Add(this.label14, 0, 2);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel15, 1, 2);
+            this.tableLayoutPanel14.Controls.Add(this.label15, 0, 3);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel16, 1, 3);
+            this.tableLayoutPanel14.Controls.Add(this.label16, 0, 4);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel17, 1, 4);
+            this.tableLayoutPanel14.Controls.Add(this.label17, 0, 5);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel18, 1, 5);
+            this.tableLayoutPanel14.Controls.Add(this.label18, 0, 6);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel19, 1, 6);
+            this.tableLayoutPanel14.Controls.Add(this.label19, 0, 7);
+            this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel20, 1, 7);
+            this.tableLayoutPanel14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel14.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel14.Name = "tableLayoutPanel14";
+            this.tableLayoutPanel14.RowCount = 8;
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel11, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel15, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel16, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel17, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel18, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel19, 3);
+            this.tableLayoutPanel14.SetColumnSpan(this.tableLayoutPanel20, 3);
+            this.tableLayoutPanel14.Size = new System.Drawing.Size(152, 251);
+            this.tableLayoutPanel14.TabIndex = 5;
+            // 
+            // wzDesc
+            // 
+            this.wzDesc.FlatAppearance.BorderSize = 0;
+            this.wzDesc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.wzDesc.Image = global::Scanner.Properties.Resources.toggle_off;
+            this.wzDesc.Margin = new System.Windows.Forms.Padding(0);
+            this.wzDesc.Name = "wzDesc";
+            this.wzDesc.Size = new System.Drawing.Size(18, 18);
+            this.wzDesc.TabIndex = 0;
+            this.wzDesc.Text = "";
+            this.wzDesc.Click += new System.EventHandler(this.wzDesc_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = global::Scanner.Properties.Resources.play;
+            this.pictureBox1.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(20, 20);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox1.TabIndex = 0;
+            this.pictureBox1.TabStop = false;
+            this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            // 
+            // pictureBox2
+            // 
+            this.pictureBox2.Image = global::Scanner.Properties.Resources.stop;
+            this.pictureBox2.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new System.Drawing.Size(20, 20);
+            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox2.TabIndex = 0;
+            this.pictureBox2.TabStop = false;
+            this.pictureBox2.MouseEnter += new System.EventHandler(this.pictureBox2_MouseEnter);
+            // 
+            // pictureBox3
+            // 
+            this.pictureBox3.Image = global::Scanner.Properties.Resources.none;
+            this.pictureBox3.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBox3.Name = "pictureBox3";
+            this.pictureBox3.Size = new System.Drawing.Size(20, 20);
+            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pictureBox3.TabIndex = 0;
+            this.pictureBox3.TabStop = false;
+            this.pictureBox3.MouseEnter += new System.EventHandler(this.pictureBox3_MouseEnter);
+            // 
+            // label9
+            // 
+            this.label9.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label9.AutoSize = true;
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(50, 13);
+            this.label9.TabIndex = 10;
+            this.label9.Text = "Normal";
+            // 
+            // tableLayoutPanel11
+            // 
+            this.tableLayoutPanel11.ColumnCount = 3;
+            this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel11.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel11.Controls.Add(this.rdoDefaultYes, 0, 0);
+            this.tableLayoutPanel11.Controls.Add(this.rdoDefaultNo, 1, 0);
+            this.tableLayoutPanel11.Controls.Add(this.rdoDefault, 2, 0);
+            this.tableLayoutPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel11.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel11.Name = "tableLayoutPanel11";
+            this.tableLayoutPanel11.RowCount = 1;
+            this.tableLayoutPanel11.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel11.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel11.TabIndex = 11;
+            // 
+            // rdoDefaultYes
+            // 
+            this.rdoDefaultYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDefaultYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDefaultYes.Name = "rdoDefaultYes";
+            this.rdoDefaultYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoDefaultYes.TabIndex = 0;
+            this.rdoDefaultYes.UseVisualStyleBackColor = true;
+            this.rdoDefaultYes.CheckedChanged += new System.EventHandler(this.rdoDefaultYes_CheckedChanged);
+            // 
+            // rdoDefaultNo
+            // 
+            this.rdoDefaultNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDefaultNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDefaultNo.Name = "rdoDefaultNo";
+            this.rdoDefaultNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoDefaultNo.TabIndex = 1;
+            this.rdoDefaultNo.UseVisualStyleBackColor = true;
+            this.rdoDefaultNo.CheckedChanged += new System.EventHandler(this.rdoDefaultNo_CheckedChanged);
+            // 
+            // rdoDefault
+            // 
+            this.rdoDefault.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDefault.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDefault.Name = "rdoDefault";
+            this.rdoDefault.Size = new System.Drawing.Size(16, 16);
+            this.rdoDefault.TabIndex = 2;
+            this.rdoDefault.UseVisualStyleBackColor = true;
+            this.rdoDefault.CheckedChanged += new System.EventHandler(this.rdoDefault_CheckedChanged);
+            // 
+            // label14
+            // 
+            this.label14.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label14.AutoSize = true;
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(50, 13);
+            this.label14.TabIndex = 12;
+            this.label14.Text = "Deep";
+            // 
+            // tableLayoutPanel15
+            // 
+            this.tableLayoutPanel15.ColumnCount = 3;
+            this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel15.Controls.Add(this.rdoDeepYes, 0, 0);
+            this.tableLayoutPanel15.Controls.Add(this.rdoDeepNo, 1, 0);
+            this.tableLayoutPanel15.Controls.Add(this.rdoDeep, 2, 0);
+            this.tableLayoutPanel15.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel15.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel15.Name = "tableLayoutPanel15";
+            this.tableLayoutPanel15.RowCount = 1;
+            this.tableLayoutPanel15.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel15.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel15.TabIndex = 13;
+            // 
+            // rdoDeepYes
+            // 
+            this.rdoDeepYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDeepYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDeepYes.Name = "rdoDeepYes";
+            this.rdoDeepYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoDeepYes.TabIndex = 0;
+            this.rdoDeepYes.UseVisualStyleBackColor = true;
+            this.rdoDeepYes.CheckedChanged += new System.EventHandler(this.rdoDeepYes_CheckedChanged);
+            // 
+            // rdoDeepNo
+            // 
+            this.rdoDeepNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDeepNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDeepNo.Name = "rdoDeepNo";
+            this.rdoDeepNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoDeepNo.TabIndex = 1;
+            this.rdoDeepNo.UseVisualStyleBackColor = true;
+            this.rdoDeepNo.CheckedChanged += new System.EventHandler(this.rdoDeepNo_CheckedChanged);
+            // 
+            // rdoDeep
+            // 
+            this.rdoDeep.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoDeep.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoDeep.Name = "rdoDeep";
+            this.rdoDeep.Size = new System.Drawing.Size(16, 16);
+            this.rdoDeep.TabIndex = 2;
+            this.rdoDeep.UseVisualStyleBackColor = true;
+            this.rdoDeep.CheckedChanged += new System.EventHandler(this.rdoDeep_CheckedChanged);
+            // 
+            // label15
+            // 
+            this.label15.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label15.AutoSize = true;
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(50, 13);
+            this.label15.TabIndex = 14;
+            this.label15.Text = "Ante";
+            // 
+            // tableLayoutPanel16
+            // 
+            this.tableLayoutPanel16.ColumnCount = 3;
+            this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel16.Controls.Add(this.rdoAnteYes, 0, 0);
+            this.tableLayoutPanel16.Controls.Add(this.rdoAnteNo, 1, 0);
+            this.tableLayoutPanel16.Controls.Add(this.rdoAnte, 2, 0);
+            this.tableLayoutPanel16.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel16.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel16.Name = "tableLayoutPanel16";
+            this.tableLayoutPanel16.RowCount = 1;
+            this.tableLayoutPanel16.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel16.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel16.TabIndex = 15;
+            // 
+            // rdoAnteYes
+            // 
+            this.rdoAnteYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoAnteYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoAnteYes.Name = "rdoAnteYes";
+            this.rdoAnteYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoAnteYes.TabIndex = 0;
+            this.rdoAnteYes.UseVisualStyleBackColor = true;
+            this.rdoAnteYes.CheckedChanged += new System.EventHandler(this.rdoAnteYes_CheckedChanged);
+            // 
+            // rdoAnteNo
+            // 
+            this.rdoAnteNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoAnteNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoAnteNo.Name = "rdoAnteNo";
+            this.rdoAnteNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoAnteNo.TabIndex = 1;
+            this.rdoAnteNo.UseVisualStyleBackColor = true;
+            this.rdoAnteNo.CheckedChanged += new System.EventHandler(this.rdoAnteNo_CheckedChanged);
+            // 
+            // rdoAnte
+            // 
+            this.rdoAnte.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoAnte.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoAnte.Name = "rdoAnte";
+            this.rdoAnte.Size = new System.Drawing.Size(16, 16);
+            this.rdoAnte.TabIndex = 2;
+            this.rdoAnte.UseVisualStyleBackColor = true;
+            this.rdoAnte.CheckedChanged += new System.EventHandler(this.rdoAnte_CheckedChanged);
+            // 
+            // label16
+            // 
+            this.label16.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label16.AutoSize = true;
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(50, 13);
+            this.label16.TabIndex = 16;
+            this.label16.Text = "Speed";
+            // 
+            // tableLayoutPanel17
+            // 
+            this.tableLayoutPanel17.ColumnCount = 3;
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel17.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel17.Controls.Add(this.rdoSpeedYes, 0, 0);
+            this.tableLayoutPanel17.Controls.Add(this.rdoSpeedNo, 1, 0);
+            this.tableLayoutPanel17.Controls.Add(this.rdoSpeed, 2, 0);
+            this.tableLayoutPanel17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel17.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel17.Name = "tableLayoutPanel17";
+            this.tableLayoutPanel17.RowCount = 1;
+            this.tableLayoutPanel17.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel17.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel17.TabIndex = 17;
+            // 
+            // rdoSpeedYes
+            // 
+            this.rdoSpeedYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoSpeedYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoSpeedYes.Name = "rdoSpeedYes";
+            this.rdoSpeedYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoSpeedYes.TabIndex = 0;
+            this.rdoSpeedYes.UseVisualStyleBackColor = true;
+            this.rdoSpeedYes.CheckedChanged += new System.EventHandler(this.rdoSpeedYes_CheckedChanged);
+            // 
+            // rdoSpeedNo
+            // 
+            this.rdoSpeedNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoSpeedNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoSpeedNo.Name = "rdoSpeedNo";
+            this.rdoSpeedNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoSpeedNo.TabIndex = 1;
+            this.rdoSpeedNo.UseVisualStyleBackColor = true;
+            this.rdoSpeedNo.CheckedChanged += new System.EventHandler(this.rdoSpeedNo_CheckedChanged);
+            // 
+            // rdoSpeed
+            // 
+            this.rdoSpeed.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoSpeed.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoSpeed.Name = "rdoSpeed";
+            this.rdoSpeed.Size = new System.Drawing.Size(16, 16);
+            this.rdoSpeed.TabIndex = 2;
+            this.rdoSpeed.UseVisualStyleBackColor = true;
+            this.rdoSpeed.CheckedChanged += new System.EventHandler(this.rdoSpeed_CheckedChanged);
+            // 
+            // label17
+            // 
+            this.label17.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label17.AutoSize = true;
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(50, 13);
+            this.label17.TabIndex = 18;
+            this.label17.Text = "Cap";
+            // 
+            // tableLayoutPanel18
+            // 
+            this.tableLayoutPanel18.ColumnCount = 3;
+            this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel18.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel18.Controls.Add(this.rdoCapYes, 0, 0);
+            this.tableLayoutPanel18.Controls.Add(this.rdoCapNo, 1, 0);
+            this.tableLayoutPanel18.Controls.Add(this.rdoCap, 2, 0);
+            this.tableLayoutPanel18.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel18.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel18.Name = "tableLayoutPanel18";
+            this.tableLayoutPanel18.RowCount = 1;
+            this.tableLayoutPanel18.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel18.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel18.TabIndex = 19;
+            // 
+            // rdoCapYes
+            // 
+            this.rdoCapYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoCapYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoCapYes.Name = "rdoCapYes";
+            this.rdoCapYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoCapYes.TabIndex = 0;
+            this.rdoCapYes.UseVisualStyleBackColor = true;
+            this.rdoCapYes.CheckedChanged += new System.EventHandler(this.rdoCapYes_CheckedChanged);
+            // 
+            // rdoCapNo
+            // 
+            this.rdoCapNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoCapNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoCapNo.Name = "rdoCapNo";
+            this.rdoCapNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoCapNo.TabIndex = 1;
+            this.rdoCapNo.UseVisualStyleBackColor = true;
+            this.rdoCapNo.CheckedChanged += new System.EventHandler(this.rdoCapNo_CheckedChanged);
+            // 
+            // rdoCap
+            // 
+            this.rdoCap.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoCap.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoCap.Name = "rdoCap";
+            this.rdoCap.Size = new System.Drawing.Size(16, 16);
+            this.rdoCap.TabIndex = 2;
+            this.rdoCap.UseVisualStyleBackColor = true;
+            this.rdoCap.CheckedChanged += new System.EventHandler(this.rdoCap_CheckedChanged);
+            // 
+            // label18
+            // 
+            this.label18.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label18.AutoSize = true;
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(50, 13);
+            this.label18.TabIndex = 20;
+            this.label18.Text = "Jackpot";
+            // 
+            // tableLayoutPanel19
+            // 
+            this.tableLayoutPanel19.ColumnCount = 3;
+            this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel19.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel19.Controls.Add(this.rdoJackpotYes, 0, 0);
+            this.tableLayoutPanel19.Controls.Add(this.rdoJackpotNo, 1, 0);
+            this.tableLayoutPanel19.Controls.Add(this.rdoJackpot, 2, 0);
+            this.tableLayoutPanel19.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel19.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel19.Name = "tableLayoutPanel19";
+            this.tableLayoutPanel19.RowCount = 1;
+            this.tableLayoutPanel19.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel19.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel19.TabIndex = 21;
+            // 
+            // rdoJackpotYes
+            // 
+            this.rdoJackpotYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoJackpotYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoJackpotYes.Name = "rdoJackpotYes";
+            this.rdoJackpotYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoJackpotYes.TabIndex = 0;
+            this.rdoJackpotYes.UseVisualStyleBackColor = true;
+            this.rdoJackpotYes.CheckedChanged += new System.EventHandler(this.rdoJackpotYes_CheckedChanged);
+            // 
+            // rdoJackpotNo
+            // 
+            this.rdoJackpotNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoJackpotNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoJackpotNo.Name = "rdoJackpotNo";
+            this.rdoJackpotNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoJackpotNo.TabIndex = 1;
+            this.rdoJackpotNo.UseVisualStyleBackColor = true;
+            this.rdoJackpotNo.CheckedChanged += new System.EventHandler(this.rdoJackpotNo_CheckedChanged);
+            // 
+            // rdoJackpot
+            // 
+            this.rdoJackpot.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoJackpot.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoJackpot.Name = "rdoJackpot";
+            this.rdoJackpot.Size = new System.Drawing.Size(16, 16);
+            this.rdoJackpot.TabIndex = 2;
+            this.rdoJackpot.UseVisualStyleBackColor = true;
+            this.rdoJackpot.CheckedChanged += new System.EventHandler(this.rdoJackpot_CheckedChanged);
+            // 
+            // label19
+            // 
+            this.label19.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.label19.AutoSize = true;
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(50, 13);
+            this.label19.TabIndex = 22;
+            this.label19.Text = "Shallow";
+            // 
+            // tableLayoutPanel20
+            // 
+            this.tableLayoutPanel20.ColumnCount = 3;
+            this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel20.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
+            this.tableLayoutPanel20.Controls.Add(this.rdoShallowYes, 0, 0);
+            this.tableLayoutPanel20.Controls.Add(this.rdoShallowNo, 1, 0);
+            this.tableLayoutPanel20.Controls.Add(this.rdoShallow, 2, 0);
+            this.tableLayoutPanel20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel20.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel20.Name = "tableLayoutPanel20";
+            this.tableLayoutPanel20.RowCount = 1;
+            this.tableLayoutPanel20.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel20.Size = new System.Drawing.Size(66, 32);
+            this.tableLayoutPanel20.TabIndex = 23;
+            // 
+            // rdoShallowYes
+            // 
+            this.rdoShallowYes.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoShallowYes.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoShallowYes.Name = "rdoShallowYes";
+            this.rdoShallowYes.Size = new System.Drawing.Size(16, 16);
+            this.rdoShallowYes.TabIndex = 0;
+            this.rdoShallowYes.UseVisualStyleBackColor = true;
+            this.rdoShallowYes.CheckedChanged += new System.EventHandler(this.rdoShallowYes_CheckedChanged);
+            // 
+            // rdoShallowNo
+            // 
+            this.rdoShallowNo.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoShallowNo.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoShallowNo.Name = "rdoShallowNo";
+            this.rdoShallowNo.Size = new System.Drawing.Size(16, 16);
+            this.rdoShallowNo.TabIndex = 1;
+            this.rdoShallowNo.UseVisualStyleBackColor = true;
+            this.rdoShallowNo.CheckedChanged += new System.EventHandler(this.rdoShallowNo_CheckedChanged);
+            // 
+            // rdoShallow
+            // 
+            this.rdoShallow.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.rdoShallow.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoShallow.Name = "rdoShallow";
+            this.rdoShallow.Size = new System.Drawing.Size(16, 16);
+            this.rdoShallow.TabIndex = 2;
+            this.rdoShallow.UseVisualStyleBackColor = true;
+            this.rdoShallow.CheckedChanged += new System.EventHandler(this.rdoShallow_CheckedChanged);
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.ColumnCount = 7;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 125F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 130F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 66F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.Controls.Add(this.splitContainer1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.pbHide, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.flowLayoutPanel3, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.pbScoring, 2, 1);
+            this.tableLayoutPanel1.Controls.Add(this.pbTDisplay, 3, 1);
+            this.tableLayoutPanel1.Controls.Add(this.pbCustom, 4, 1);
+            this.tableLayoutPanel1.Controls.Add(this.cbAllPlayer, 5, 1);
+            this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanel10, 6, 1);
+            this.tableLayoutPanel1.Controls.Add(this.progress, 0, 2);
+            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(167, 12);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel1.SetColumnSpan(this.splitContainer1, 7);
+            this.tableLayoutPanel1.SetColumnSpan(this.progress, 6);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1054, 402);
+            this.tableLayoutPanel1.TabIndex = 31;
+            this.tableLayoutPanel1.Paint += new System.Windows.Forms.PaintEventHandler(this.tableLayoutPanel1_Paint);
+            // 
+            // flowLayoutPanel3
+            // 
+            this.flowLayoutPanel3.Controls.Add(this.button1);
+            this.flowLayoutPanel3.Controls.Add(this.pbCancel);
+            this.flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel3.Margin = new System.Windows.Forms.Padding(0);
+            this.flowLayoutPanel3.Name = "flowLayoutPanel3";
+            this.flowLayoutPanel3.Size = new System.Drawing.Size(60, 36);
+            this.flowLayoutPanel3.TabIndex = 1;
+            // 
+            // cbAllPlayer
+            // 
+            this.cbAllPlayer.AutoSize = true;
+            this.cbAllPlayer.Checked = true;
+            this.cbAllPlayer.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbAllPlayer.Name = "cbAllPlayer";
+            this.cbAllPlayer.Size = new System.Drawing.Size(75, 17);
+            this.cbAllPlayer.TabIndex = 5;
+            this.cbAllPlayer.Text = "All players";
+            this.cbAllPlayer.UseVisualStyleBackColor = true;
+            this.cbAllPlayer.CheckedChanged += new System.EventHandler(this.cbAllPlayer_CheckedChanged_1);
+            // 
+            // progress
+            // 
+            this.progress.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.progress.Name = "progress";
+            this.progress.Size = new System.Drawing.Size(500, 14);
+            this.progress.TabIndex = 7;
+            // 
+            // tableLayoutPanel10
+            // 
+            this.tableLayoutPanel10.ColumnCount = 8;
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 82F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 78F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 64F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 68F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tableLayoutPanel10.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel10.Controls.Add(this.pbTableProfile, 0, 0);
+            this.tableLayoutPanel10.Controls.Add(this.pbClose, 1, 0);
+            this.tableLayoutPanel10.Controls.Add(this.pbClearCache, 2, 0);
+            this.tableLayoutPanel10.Controls.Add(this.button4, 3, 0);
+            this.tableLayoutPanel10.Controls.Add(this.button5, 4, 0);
+            this.tableLayoutPanel10.Controls.Add(this.button6, 5, 0);
+            this.tableLayoutPanel10.Controls.Add(this.pbHelp, 6, 0);
+            this.tableLayoutPanel10.Controls.Add(this.cbSmooth, 7, 0);
+            this.tableLayoutPanel10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel10.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel10.Name = "tableLayoutPanel10";
+            this.tableLayoutPanel10.RowCount = 1;
+            this.tableLayoutPanel10.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel10.Size = new System.Drawing.Size(532, 36);
+            this.tableLayoutPanel10.TabIndex = 6;
+            this.tableLayoutPanel10.Paint += new System.Windows.Forms.PaintEventHandler(this.tableLayoutPanel10_Paint);
+            // 
+            // pbClose
+            // 
+            this.pbClose.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbClose.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbClose.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbClose.Name = "pbClose";
+            this.pbClose.Size = new System.Drawing.Size(76, 23);
+            this.pbClose.TabIndex = 1;
+            this.pbClose.Text = "Close tables";
+            this.pbClose.UseVisualStyleBackColor = false;
+            this.pbClose.Click += new System.EventHandler(this.pbClose_Click);
+            // 
+            // pbClearCache
+            // 
+            this.pbClearCache.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbClearCache.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbClearCache.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbClearCache.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbClearCache.Name = "pbClearCache";
+            this.pbClearCache.Size = new System.Drawing.Size(72, 23);
+            this.pbClearCache.TabIndex = 2;
+            this.pbClearCache.Text = "Clear cache";
+            this.pbClearCache.UseVisualStyleBackColor = false;
+            this.pbClearCache.Click += new System.EventHandler(this.pbClearCache_Click);
+            // 
+            // button4
+            // 
+            this.button4.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.button4.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.button4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(58, 23);
+            this.button4.TabIndex = 3;
+            this.button4.Text = "Settings";
+            this.button4.UseVisualStyleBackColor = false;
+            this.button4.Click += new System.EventHandler(this.button4_Click_1);
+            // 
+            // button5
+            // 
+            this.button5.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.button5.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.button5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.button5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(62, 23);
+            this.button5.TabIndex = 4;
+            this.button5.Text = "Database";
+            this.button5.UseVisualStyleBackColor = false;
+            this.button5.Click += new System.EventHandler(this.button5_Click);
+            // 
+            // button6
+            // 
+            this.button6.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.button6.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.button6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.button6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(54, 23);
+            this.button6.TabIndex = 5;
+            this.button6.Text = "Manual";
+            this.button6.UseVisualStyleBackColor = false;
+            this.button6.Click += new System.EventHandler(this.button6_Click);
+            // 
+            // pbHelp
+            // 
+            this.pbHelp.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbHelp.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbHelp.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbHelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbHelp.Name = "pbHelp";
+            this.pbHelp.Size = new System.Drawing.Size(23, 23);
+            this.pbHelp.TabIndex = 6;
+            this.pbHelp.Text = "?";
+            this.pbHelp.UseVisualStyleBackColor = false;
+            this.pbHelp.Click += new System.EventHandler(this.pbHelp_Click);
+            this.pbHelp.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.pbHelp_HelpRequested);
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Margin = new System.Windows.Forms.Padding(0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.splitContainer2);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.tableLayoutPanel7);
+            this.splitContainer1.Size = new System.Drawing.Size(880, 340);
+            this.splitContainer1.TabIndex = 0;
+            // 
+            // splitContainer2
+            // 
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.Margin = new System.Windows.Forms.Padding(0);
+            this.splitContainer2.Name = "splitContainer2";
+            this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer2.Panel1
+            // 
+            this.splitContainer2.Panel1.Controls.Add(this.tableLayoutPanel5);
+            // 
+            // splitContainer2.Panel2
+            // 
+            this.splitContainer2.Panel2.Controls.Add(this.splitContainer3);
+            this.splitContainer2.Size = new System.Drawing.Size(880, 340);
+            this.splitContainer2.TabIndex = 0;
+            // 
+            // splitContainer3
+            // 
+            this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer3.Margin = new System.Windows.Forms.Padding(0);
+            this.splitContainer3.Name = "splitContainer3";
+            // 
+            // splitContainer3.Panel1
+            // 
+            this.splitContainer3.Panel1.Controls.Add(this.tableLayoutPanel6);
+            this.splitContainer3.Panel2Collapsed = true;
+            this.splitContainer3.Size = new System.Drawing.Size(880, 340);
+            this.splitContainer3.TabIndex = 0;
+            // 
+            // tableLayoutPanel5
+            // 
+            this.tableLayoutPanel5.ColumnCount = 3;
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.tableLayoutPanel5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.tableLayoutPanel5.Controls.Add(this.label1, 0, 0);
+            this.tableLayoutPanel5.Controls.Add(this.pbHideTables, 1, 0);
+            this.tableLayoutPanel5.Controls.Add(this.tableLayoutPanel12, 2, 0);
+            this.tableLayoutPanel5.Controls.Add(this.dgvTables, 0, 1);
+            this.tableLayoutPanel5.Controls.Add(this.flowLayoutPanel1, 0, 2);
+            this.tableLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel5.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel5.Name = "tableLayoutPanel5";
+            this.tableLayoutPanel5.RowCount = 3;
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 15F));
+            this.tableLayoutPanel5.SetColumnSpan(this.dgvTables, 2);
+            this.tableLayoutPanel5.SetColumnSpan(this.flowLayoutPanel1, 2);
+            this.tableLayoutPanel5.SetRowSpan(this.tableLayoutPanel12, 3);
+            this.tableLayoutPanel5.Size = new System.Drawing.Size(880, 160);
+            this.tableLayoutPanel5.TabIndex = 0;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Margin = new System.Windows.Forms.Padding(0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(13, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Tables";
+            // 
+            // flowLayoutPanel1
+            // 
+            this.flowLayoutPanel1.Controls.Add(this.lTableNom);
+            this.flowLayoutPanel1.Controls.Add(this.label2);
+            this.flowLayoutPanel1.Controls.Add(this.lTableDenom);
+            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(700, 15);
+            this.flowLayoutPanel1.TabIndex = 3;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Margin = new System.Windows.Forms.Padding(0);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(13, 13);
+            this.label2.TabIndex = 1;
+            this.label2.Text = "of";
+            // 
+            // tableLayoutPanel12
+            // 
+            this.tableLayoutPanel12.ColumnCount = 1;
+            this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel12.Controls.Add(this.pbNewTableFilter, 0, 0);
+            this.tableLayoutPanel12.Controls.Add(this.dgvTableFilter, 0, 1);
+            this.tableLayoutPanel12.Controls.Add(this.rtbTableFilter, 0, 2);
+            this.tableLayoutPanel12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel12.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel12.Name = "tableLayoutPanel12";
+            this.tableLayoutPanel12.RowCount = 3;
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 60F));
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 40F));
+            this.tableLayoutPanel12.Size = new System.Drawing.Size(150, 160);
+            this.tableLayoutPanel12.TabIndex = 4;
+            // 
+            // pbNewTableFilter
+            // 
+            this.pbNewTableFilter.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbNewTableFilter.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbNewTableFilter.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbNewTableFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbNewTableFilter.Name = "pbNewTableFilter";
+            this.pbNewTableFilter.Size = new System.Drawing.Size(76, 23);
+            this.pbNewTableFilter.TabIndex = 0;
+            this.pbNewTableFilter.Text = "New filter";
+            this.pbNewTableFilter.UseVisualStyleBackColor = false;
+            this.pbNewTableFilter.Click += new System.EventHandler(this.pbNewTableFilter_Click);
+            // 
+            // dgvTableFilter
+            // 
+            this.dgvTableFilter.AllowUserToAddRows = false;
+            this.dgvTableFilter.AllowUserToDeleteRows = false;
+            this.dgvTableFilter.AllowUserToResizeRows = false;
+            this.dgvTableFilter.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgvTableFilter.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvTableFilter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvTableFilter.Margin = new System.Windows.Forms.Padding(0);
+            this.dgvTableFilter.Name = "dgvTableFilter";
+            this.dgvTableFilter.ReadOnly = true;
+            this.dgvTableFilter.RowHeadersVisible = false;
+            this.dgvTableFilter.Size = new System.Drawing.Size(150, 150);
+            this.dgvTableFilter.TabIndex = 1;
+            this.dgvTableFilter.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTableFilter_CellContentClick);
+            this.dgvTableFilter.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTableFilter_CellContentDoubleClick);
+            this.dgvTableFilter.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvTableFilter_CellPainting);
+            // 
+            // rtbTableFilter
+            // 
+            this.rtbTableFilter.BackColor = System.Drawing.SystemColors.Window;
+            this.rtbTableFilter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rtbTableFilter.Margin = new System.Windows.Forms.Padding(0);
+            this.rtbTableFilter.Name = "rtbTableFilter";
+            this.rtbTableFilter.ReadOnly = true;
+            this.rtbTableFilter.Size = new System.Drawing.Size(150, 100);
+            this.rtbTableFilter.TabIndex = 2;
+            this.rtbTableFilter.Text = "";
+            // 
+            // tableLayoutPanel6
+            // 
+            this.tableLayoutPanel6.ColumnCount = 3;
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 80F));
+            this.tableLayoutPanel6.Controls.Add(this.label3, 0, 0);
+            this.tableLayoutPanel6.Controls.Add(this.pbHidePlayers, 1, 0);
+            this.tableLayoutPanel6.Controls.Add(this.tableLayoutPanel3, 2, 0);
+            this.tableLayoutPanel6.Controls.Add(this.dgvPlayers, 0, 1);
+            this.tableLayoutPanel6.Controls.Add(this.pbPDisplay, 0, 2);
+            this.tableLayoutPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel6.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel6.Name = "tableLayoutPanel6";
+            this.tableLayoutPanel6.RowCount = 3;
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel6.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.tableLayoutPanel6.SetColumnSpan(this.dgvPlayers, 2);
+            this.tableLayoutPanel6.SetRowSpan(this.tableLayoutPanel3, 3);
+            this.tableLayoutPanel6.Size = new System.Drawing.Size(880, 170);
+            this.tableLayoutPanel6.TabIndex = 0;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Margin = new System.Windows.Forms.Padding(0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(13, 13);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Players";
+            // 
+            // tableLayoutPanel3
+            // 
+            this.tableLayoutPanel3.ColumnCount = 1;
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel3.Controls.Add(this.pbPlayerProfile, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.pbFriends, 0, 1);
+            this.tableLayoutPanel3.Controls.Add(this.pbRegulars, 0, 2);
+            this.tableLayoutPanel3.Controls.Add(this.pbBuddies, 0, 3);
+            this.tableLayoutPanel3.Controls.Add(this.pbAlias, 0, 4);
+            this.tableLayoutPanel3.Controls.Add(this.pbRatings, 0, 5);
+            this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel3.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.RowCount = 7;
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel3.Size = new System.Drawing.Size(80, 170);
+            this.tableLayoutPanel3.TabIndex = 4;
+            // 
+            // pbAlias
+            // 
+            this.pbAlias.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbAlias.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbAlias.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbAlias.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbAlias.Name = "pbAlias";
+            this.pbAlias.Size = new System.Drawing.Size(54, 23);
+            this.pbAlias.TabIndex = 4;
+            this.pbAlias.Text = "Alias";
+            this.pbAlias.UseVisualStyleBackColor = false;
+            this.pbAlias.Click += new System.EventHandler(this.pbAlias_Click);
+            // 
+            // pbRatings
+            // 
+            this.pbRatings.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbRatings.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbRatings.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbRatings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbRatings.Name = "pbRatings";
+            this.pbRatings.Size = new System.Drawing.Size(54, 23);
+            this.pbRatings.TabIndex = 5;
+            this.pbRatings.Text = "Ratings";
+            this.pbRatings.UseVisualStyleBackColor = false;
+            this.pbRatings.Click += new System.EventHandler(this.pbRatings_Click);
+            // 
+            // tableLayoutPanel7
+            // 
+            this.tableLayoutPanel7.ColumnCount = 3;
+            this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.tableLayoutPanel7.Controls.Add(this.dgvAllPlayers, 0, 0);
+            this.tableLayoutPanel7.Controls.Add(this.tableLayoutPanel13, 2, 0);
+            this.tableLayoutPanel7.Controls.Add(this.flowLayoutPanel2, 0, 1);
+            this.tableLayoutPanel7.Controls.Add(this.pbAllPDisplay, 0, 2);
+            this.tableLayoutPanel7.Controls.Add(this.pBHideAllPlayers, 1, 2);
+            this.tableLayoutPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel7.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel7.Name = "tableLayoutPanel7";
+            this.tableLayoutPanel7.RowCount = 3;
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 15F));
+            this.tableLayoutPanel7.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel7.SetColumnSpan(this.dgvAllPlayers, 2);
+            this.tableLayoutPanel7.SetColumnSpan(this.flowLayoutPanel2, 2);
+            this.tableLayoutPanel7.SetRowSpan(this.tableLayoutPanel13, 3);
+            this.tableLayoutPanel7.Size = new System.Drawing.Size(1048, 170);
+            this.tableLayoutPanel7.TabIndex = 0;
+            // 
+            // flowLayoutPanel2
+            // 
+            this.flowLayoutPanel2.Controls.Add(this.lPlayerNom);
+            this.flowLayoutPanel2.Controls.Add(this.label4);
+            this.flowLayoutPanel2.Controls.Add(this.lPlayerDenom);
+            this.flowLayoutPanel2.Controls.Add(this.label5);
+            this.flowLayoutPanel2.Controls.Add(this.lPlayerPercentage);
+            this.flowLayoutPanel2.Controls.Add(this.label6);
+            this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanel2.Margin = new System.Windows.Forms.Padding(0);
+            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
+            this.flowLayoutPanel2.Size = new System.Drawing.Size(700, 15);
+            this.flowLayoutPanel2.TabIndex = 2;
+            // 
+            // lPlayerNom
+            // 
+            this.lPlayerNom.AutoSize = true;
+            this.lPlayerNom.Margin = new System.Windows.Forms.Padding(0);
+            this.lPlayerNom.Name = "lPlayerNom";
+            this.lPlayerNom.Size = new System.Drawing.Size(13, 13);
+            this.lPlayerNom.TabIndex = 0;
+            this.lPlayerNom.Text = "0";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Margin = new System.Windows.Forms.Padding(0);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(13, 13);
+            this.label4.TabIndex = 1;
+            this.label4.Text = "of";
+            // 
+            // lPlayerDenom
+            // 
+            this.lPlayerDenom.AutoSize = true;
+            this.lPlayerDenom.Margin = new System.Windows.Forms.Padding(0);
+            this.lPlayerDenom.Name = "lPlayerDenom";
+            this.lPlayerDenom.Size = new System.Drawing.Size(13, 13);
+            this.lPlayerDenom.TabIndex = 2;
+            this.lPlayerDenom.Text = "0";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Margin = new System.Windows.Forms.Padding(0);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(13, 13);
+            this.label5.TabIndex = 3;
+            this.label5.Text = "players,";
+            // 
+            // lPlayerPercentage
+            // 
+            this.lPlayerPercentage.AutoSize = true;
+            this.lPlayerPercentage.Margin = new System.Windows.Forms.Padding(0);
+            this.lPlayerPercentage.Name = "lPlayerPercentage";
+            this.lPlayerPercentage.Size = new System.Drawing.Size(13, 13);
+            this.lPlayerPercentage.TabIndex = 4;
+            this.lPlayerPercentage.Text = "0";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Margin = new System.Windows.Forms.Padding(0);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(13, 13);
+            this.label6.TabIndex = 5;
+            this.label6.Text = "%";
+            // 
+            // tableLayoutPanel13
+            // 
+            this.tableLayoutPanel13.ColumnCount = 1;
+            this.tableLayoutPanel13.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel13.Controls.Add(this.pbNewPlayerFilter, 0, 0);
+            this.tableLayoutPanel13.Controls.Add(this.dgvAllPFilter, 0, 1);
+            this.tableLayoutPanel13.Controls.Add(this.rtbPlayerFilter, 0, 2);
+            this.tableLayoutPanel13.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel13.Margin = new System.Windows.Forms.Padding(0);
+            this.tableLayoutPanel13.Name = "tableLayoutPanel13";
+            this.tableLayoutPanel13.RowCount = 3;
+            this.tableLayoutPanel13.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel13.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 60F));
+            this.tableLayoutPanel13.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 40F));
+            this.tableLayoutPanel13.Size = new System.Drawing.Size(150, 170);
+            this.tableLayoutPanel13.TabIndex = 4;
+            // 
+            // pbNewPlayerFilter
+            // 
+            this.pbNewPlayerFilter.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbNewPlayerFilter.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbNewPlayerFilter.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbNewPlayerFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbNewPlayerFilter.Name = "pbNewPlayerFilter";
+            this.pbNewPlayerFilter.Size = new System.Drawing.Size(76, 23);
+            this.pbNewPlayerFilter.TabIndex = 0;
+            this.pbNewPlayerFilter.Text = "New filter";
+            this.pbNewPlayerFilter.UseVisualStyleBackColor = false;
+            this.pbNewPlayerFilter.Click += new System.EventHandler(this.pbNewPlayerFilter_Click);
+            // 
+            // dgvAllPFilter
+            // 
+            this.dgvAllPFilter.AllowUserToAddRows = false;
+            this.dgvAllPFilter.AllowUserToDeleteRows = false;
+            this.dgvAllPFilter.AllowUserToResizeRows = false;
+            this.dgvAllPFilter.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.dgvAllPFilter.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvAllPFilter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvAllPFilter.Margin = new System.Windows.Forms.Padding(0);
+            this.dgvAllPFilter.Name = "dgvAllPFilter";
+            this.dgvAllPFilter.ReadOnly = true;
+            this.dgvAllPFilter.RowHeadersVisible = false;
+            this.dgvAllPFilter.Size = new System.Drawing.Size(150, 150);
+            this.dgvAllPFilter.TabIndex = 1;
+            this.dgvAllPFilter.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPFilter_CellContentClick);
+            this.dgvAllPFilter.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAllPFilter_CellContentDoubleClick);
+            this.dgvAllPFilter.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvAllPFilter_CellPainting);
+            // 
+            // rtbPlayerFilter
+            // 
+            this.rtbPlayerFilter.BackColor = System.Drawing.SystemColors.Window;
+            this.rtbPlayerFilter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rtbPlayerFilter.Margin = new System.Windows.Forms.Padding(0);
+            this.rtbPlayerFilter.Name = "rtbPlayerFilter";
+            this.rtbPlayerFilter.ReadOnly = true;
+            this.rtbPlayerFilter.Size = new System.Drawing.Size(150, 100);
+            this.rtbPlayerFilter.TabIndex = 2;
+            this.rtbPlayerFilter.Text = "";
+            // 
             // bwScanPTY
             // 
             this.bwScanPTY.WorkerReportsProgress = true;
             this.bwScanPTY.WorkerSupportsCancellation = true;
+            this.bwScanPTY.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanPTY_DoWork);
+            this.bwScanPTY.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanPTY.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanFTP
             // 
             this.bwScanFTP.WorkerReportsProgress = true;
             this.bwScanFTP.WorkerSupportsCancellation = true;
+            this.bwScanFTP.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanFTP_DoWork);
+            this.bwScanFTP.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanFTP.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanIP
             // 
             this.bwScanIP.WorkerReportsProgress = true;
             this.bwScanIP.WorkerSupportsCancellation = true;
+            this.bwScanIP.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanIP_DoWork);
+            this.bwScanIP.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanIP.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanStars
             // 
             this.bwScanStars.WorkerReportsProgress = true;
             this.bwScanStars.WorkerSupportsCancellation = true;
+            this.bwScanStars.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanStars_DoWork);
+            this.bwScanStars.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanStars.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanEverest
             // 
             this.bwScanEverest.WorkerReportsProgress = true;
             this.bwScanEverest.WorkerSupportsCancellation = true;
+            this.bwScanEverest.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanEverest_DoWork);
+            this.bwScanEverest.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanEverest.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanPrima
             // 
             this.bwScanPrima.WorkerReportsProgress = true;
             this.bwScanPrima.WorkerSupportsCancellation = true;
+            this.bwScanPrima.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanPrima_DoWork);
+            this.bwScanPrima.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanPrima.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanABS
             // 
@@ -1234,21 +2490,32 @@ namespace Scanner
             // 
             this.bwScanOngame.WorkerReportsProgress = true;
             this.bwScanOngame.WorkerSupportsCancellation = true;
+            this.bwScanOngame.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanOngame.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanMerge
             // 
             this.bwScanMerge.WorkerReportsProgress = true;
             this.bwScanMerge.WorkerSupportsCancellation = true;
+            this.bwScanMerge.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanMerge_DoWork);
+            this.bwScanMerge.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanMerge.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScan888
             // 
             this.bwScan888.WorkerReportsProgress = true;
             this.bwScan888.WorkerSupportsCancellation = true;
+            this.bwScan888.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScan888_DoWork);
+            this.bwScan888.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScan888.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // bwScanBodog
             // 
             this.bwScanBodog.WorkerReportsProgress = true;
             this.bwScanBodog.WorkerSupportsCancellation = true;
+            this.bwScanBodog.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwScanBodog_DoWork);
+            this.bwScanBodog.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bwScanABS_ProgressChanged);
+            this.bwScanBodog.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwScanABS_RunWorkerCompleted);
             // 
             // tAutoScan
             // 
@@ -1286,28 +2553,7 @@ namespace Scanner
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.Controls.Add(this.tbcLeft);
-            this.Controls.Add(this.pbHideTables);
-            this.Controls.Add(this.pbHidePlayers);
-            this.Controls.Add(this.pbCustom);
-            this.Controls.Add(this.cbSmooth);
-            this.Controls.Add(this.lTableDenom);
-            this.Controls.Add(this.lTableNom);
-            this.Controls.Add(this.dgvAllPlayers);
-            this.Controls.Add(this.pbScoring);
-            this.Controls.Add(this.pbTableProfile);
-            this.Controls.Add(this.pbBuddies);
-            this.Controls.Add(this.pbRegulars);
-            this.Controls.Add(this.pbFriends);
-            this.Controls.Add(this.pbPlayerProfile);
-            this.Controls.Add(this.pbCancel);
-            this.Controls.Add(this.dgvPlayers);
-            this.Controls.Add(this.dgvTables);
-            this.Controls.Add(this.pbPDisplay);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.pbHide);
-            this.Controls.Add(this.pbAllPDisplay);
-            this.Controls.Add(this.pbTDisplay);
-            this.Controls.Add(this.pBHideAllPlayers);
+            this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "Form1";
             this.Size = new System.Drawing.Size(1225, 418);
             this.Load += new System.EventHandler(this.Form1_Load);
@@ -1315,6 +2561,12 @@ namespace Scanner
             ((System.ComponentModel.ISupportInitialize)(this.dgvPlayers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPlayers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStakes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTableFilter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvAllPFilter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWizzard)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -257,5 +257,28 @@ namespace Scanner
             Global.WriteMyBoolSetting("cbBodog", cbBodog.Checked);
             CheckFormatState();
         }
+
+        /// <summary>
+        /// Writes the row's number in its row header, where the grid shows row headers.
+        /// </summary>
+        private void dgvPlayers_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            if (grid.RowHeadersVisible)
+                TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.Font, new System.Drawing.Rectangle(e.RowBounds.Left, e.RowBounds.Top, grid.RowHeadersWidth, e.RowBounds.Height), grid.ForeColor);
+        }
+
+        /// <summary>
+        /// A double-click on a row header acts as one on that row's cells.
+        /// </summary>
+        private void dgvPlayers_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            dgvPlayers_CellDoubleClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
+        }
+
+        private void dgvAllPlayers_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            dgvAllPlayers_CellDoubleClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
+        }
     }
 }

@@ -6,9 +6,10 @@ namespace Scanner
 {
     /// <summary>
     /// A BindingList that bound grids can sort: DataGridView.Sort on a bound grid asks the list to
-    /// sort by a property, which a plain BindingList refuses.
+    /// sort by a property, which a plain BindingList refuses. The grids name the properties in
+    /// their DataPropertyName in any case, so the list finds its item properties whatever the case.
     /// </summary>
-    public class SortableBindingList<T> : BindingList<T>
+    public class SortableBindingList<T> : BindingList<T>, ITypedList
     {
         private bool m_IsSorted;
         private PropertyDescriptor m_SortProperty;
@@ -67,6 +68,29 @@ namespace Scanner
             m_IsSorted = false;
             m_SortProperty = null;
             m_SortDirection = ListSortDirection.Ascending;
+        }
+
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            return new AnyCaseProperties(TypeDescriptor.GetProperties(typeof(T)));
+        }
+
+        public string GetListName(PropertyDescriptor[] listAccessors)
+        {
+            return typeof(T).Name;
+        }
+
+        private class AnyCaseProperties : PropertyDescriptorCollection
+        {
+            public AnyCaseProperties(PropertyDescriptorCollection properties)
+                : base(properties.Cast<PropertyDescriptor>().ToArray())
+            {
+            }
+
+            public override PropertyDescriptor this[string name]
+            {
+                get { return Find(name, true); }
+            }
         }
     }
 }

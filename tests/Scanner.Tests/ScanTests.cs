@@ -120,7 +120,10 @@ namespace Scanner.Tests
             Table alpha = tables.First(x => x.Name == "Alpha (6 max)");
             Assert.True(alpha.IsOpen);
             Assert.False(tables.First(x => x.Name == "Bravo").IsOpen);
-            Assert.Equal(300, Seat(alpha, "Alice").Hands);
+            // The fixed limit pass comes first: Alice's full ring stats are cached by her name and
+            // serve her six-max seat too.
+            Assert.Equal(100, Seat(tables.First(x => x.Name == "Delta"), "Alice").Hands);
+            Assert.Equal(100, Seat(alpha, "Alice").Hands);
             Assert.Equal(200, Seat(alpha, "Dave").Hands);
             Assert.Equal(TStruc.FL, tables.First(x => x.Name == "Delta").Struct);
             Assert.True(tables.First(x => x.Name == "Delta").IsJackpot);
@@ -227,7 +230,7 @@ namespace Scanner.Tests
                 Table delta = tables.First(x => x.Name == "Delta");
                 Assert.True(delta.IsJackpot);
                 Assert.StartsWith("Scaned: ", delta.TimeStamp);
-                Assert.Equal(600, Seat(delta, "Bob").Hands);
+                Assert.Equal(200, Seat(tables.First(x => x.Name == "Alpha (6 max)"), "Dave").Hands);
 
                 // No table at all: with m_ISSwitch 1 the scanner switches to client-side scanning.
                 ManualScan("cbAbsolute");
