@@ -1173,6 +1173,7 @@ namespace Scanner
             this.pbScanBodog.Size = new System.Drawing.Size(24, 24);
             this.pbScanBodog.TabIndex = 13;
             this.pbScanBodog.UseVisualStyleBackColor = false;
+            this.pbScanBodog.Click += new System.EventHandler(this.pbScanBodog_Click);
             // 
             // pbScanMerge
             // 
@@ -1188,6 +1189,7 @@ namespace Scanner
             this.pbScanMerge.Size = new System.Drawing.Size(24, 24);
             this.pbScanMerge.TabIndex = 13;
             this.pbScanMerge.UseVisualStyleBackColor = false;
+            this.pbScanMerge.Click += new System.EventHandler(this.pbScanMerge_Click);
             // 
             // pbScan888
             // 
@@ -1203,6 +1205,7 @@ namespace Scanner
             this.pbScan888.Size = new System.Drawing.Size(24, 24);
             this.pbScan888.TabIndex = 13;
             this.pbScan888.UseVisualStyleBackColor = false;
+            this.pbScan888.Click += new System.EventHandler(this.pbScan888_Click);
             // 
             // comboGame
             // 

@@ -485,5 +485,46 @@ namespace Scanner
                 Global.m_Log.AddToLog(c1.ToString(), true);
             }
         }
+
+        private void pbScanMerge_Click(object sender, EventArgs e)
+        {
+            ToggleScan(pbScanMerge, cbMerge, bwScanMerge, PokerRoom.Merge);
+        }
+
+        private void pbScan888_Click(object sender, EventArgs e)
+        {
+            ToggleScan(pbScan888, cb888, bwScan888, PokerRoom.EEE);
+        }
+
+        private void pbScanBodog_Click(object sender, EventArgs e)
+        {
+            ToggleScan(pbScanBodog, cbBodog, bwScanBodog, PokerRoom.Bodog);
+        }
+
+        /// <summary>
+        /// The start and cancel pattern of pbScanABS_Click for a room's scan button.
+        /// </summary>
+        private void ToggleScan(Button pb, CheckBox cb, BackgroundWorker bw, PokerRoom room)
+        {
+            pb.Enabled = false;
+            if (!bw.IsBusy)
+            {
+                cb.Checked = true;
+                if (!plausi())
+                {
+                    pb.Enabled = true;
+                    return;
+                }
+                StartScan(room);
+                pb.BackgroundImage = Scanner.Properties.Resources.stop;
+            }
+            else
+            {
+                bw.CancelAsync();
+                pb.BackgroundImage = Scanner.Properties.Resources.play;
+            }
+            pb.Enabled = true;
+            CheckButtonStates();
+        }
     }
 }

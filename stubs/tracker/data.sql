@@ -3,6 +3,8 @@
 --
 -- Players: site 5 (Absolute, queried with ilike) Alice, Bob, Carol, Dave, Erin; site 2 (Stars,
 -- queried with case-sensitive like) Frank, Grace, Heidi and a second Alice (id 9, other site).
+-- A Dave on each other room's site (0 Party, 1 Tilt, 3 Prima, 4 iPoker, 7 Bodog, 10 Everest,
+-- 12 888, 19 Merge) shares Dave's six-max row 14: 150 hands, VPIP 30, PFR 20.
 -- Ivan is in no table on purpose. Seats as GetPlayerStats2 filters them: SixMax = 4..6 players,
 -- Fullring = 7 or more, HeadsUp (and every other TType but DontCare, e.g. NINEMAX) = exactly 2;
 -- Alice's 3-player row counts only under DontCare, and her bbgroup 1 row never counts.
@@ -63,7 +65,15 @@ insert into players (player_id, site_id, playername) values
     (6, 2, 'Frank'),
     (7, 2, 'Grace'),
     (8, 2, 'Heidi'),
-    (9, 2, 'Alice');
+    (9, 2, 'Alice'),
+    (10, 0, 'Dave'),
+    (11, 1, 'Dave'),
+    (12, 3, 'Dave'),
+    (13, 4, 'Dave'),
+    (14, 7, 'Dave'),
+    (15, 10, 'Dave'),
+    (16, 12, 'Dave'),
+    (17, 19, 'Dave');
 
 -- 1 and 2 are hold'em (PokerGame.Holdem asks for pokergame 1), 3 Omaha hi (Omahahi, 2),
 -- 4 Omaha hi/lo (Omahahilo, 3).
@@ -131,4 +141,12 @@ insert into compiledresults_month values
     (22, 7, 1, 0, 8),
     (23, 8, 1, 0, 6),
     (24, 8, 1, 0, 2),
-    (25, 9, 1, 0, 6);
+    (25, 9, 1, 0, 6),
+    (14, 10, 1, 0, 6),
+    (14, 11, 1, 0, 6),
+    (14, 12, 1, 0, 6),
+    (14, 13, 1, 0, 6),
+    (14, 14, 1, 0, 6),
+    (14, 15, 1, 0, 6),
+    (14, 16, 1, 0, 6),
+    (14, 17, 1, 0, 6);
