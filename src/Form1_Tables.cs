@@ -120,19 +120,7 @@ namespace Scanner
         /// </summary>
         private bool CheckPlayerCount(int seated)
         {
-            bool active = false;
-            lock (g_TableFilters)
-            {
-                foreach (TableFilterProfile f in g_TableFilters)
-                {
-                    if (!f.Active)
-                        continue;
-                    active = true;
-                    if (!f.m_numPlayer || (seated >= f.m_numPlayerMin && seated <= f.m_numPlayerMax))
-                        return true;
-                }
-            }
-            return !active;
+            return PassesTableFilters(f => !f.m_numPlayer || (seated >= f.m_numPlayerMin && seated <= f.m_numPlayerMax));
         }
 
         /// <summary>
@@ -140,6 +128,11 @@ namespace Scanner
         /// filter sets one.
         /// </summary>
         private bool CheckWaitlistCount(int waitlist)
+        {
+            return PassesTableFilters(f => !f.m_Waitlist || (waitlist >= f.m_WaitlistMin && waitlist <= f.m_WaitlistMax));
+        }
+
+        private bool PassesTableFilters(Func<TableFilterProfile, bool> passes)
         {
             bool active = false;
             lock (g_TableFilters)
@@ -149,7 +142,7 @@ namespace Scanner
                     if (!f.Active)
                         continue;
                     active = true;
-                    if (!f.m_Waitlist || (waitlist >= f.m_WaitlistMin && waitlist <= f.m_WaitlistMax))
+                    if (passes(f))
                         return true;
                 }
             }

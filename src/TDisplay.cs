@@ -6,42 +6,40 @@ namespace Scanner
 {
     /// <summary>
     /// One check box per column flag of the tables grid. OK copies the boxes into the profile and
-    /// writes it to the registry, from where the caller reloads it.
+    /// writes it to the registry, from where the caller reloads it. The players and all-players
+    /// dialogs are this dialog on their own profile.
     /// </summary>
     public partial class TDisplay : Form
     {
-        private TDisplayProfile m_Profile;
+        private object m_Profile;
+        private Action m_Save;
 
         public TDisplay(TDisplayProfile profile)
+            : this(profile, profile.SaveToRegistry)
         {
-            InitializeComponent();
-            m_Profile = profile;
-            FillFlags(clbColumns, m_Profile);
-        }
-
-        private void pbOK_Click(object sender, EventArgs e)
-        {
-            StoreFlags(clbColumns, m_Profile);
-            m_Profile.SaveToRegistry();
         }
 
         /// <summary>
         /// Lists the profile's public bool fields (the column flags) in declaration order, named
-        /// without their "m_b" prefix. Shared by the three display dialogs.
+        /// without their "m_b" prefix; save writes the profile to the registry.
         /// </summary>
-        internal static void FillFlags(CheckedListBox clb, object profile)
+        protected TDisplay(object profile, Action save)
         {
+            InitializeComponent();
+            m_Profile = profile;
+            m_Save = save;
             foreach (FieldInfo f in profile.GetType().GetFields())
             {
                 if (f.FieldType == typeof(bool))
-                    clb.Items.Add(f.Name.Substring(3), (bool)f.GetValue(profile));
+                    clbColumns.Items.Add(f.Name.Substring(3), (bool)f.GetValue(profile));
             }
         }
 
-        internal static void StoreFlags(CheckedListBox clb, object profile)
+        private void pbOK_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < clb.Items.Count; i++)
-                profile.GetType().GetField("m_b" + clb.Items[i]).SetValue(profile, clb.GetItemChecked(i));
+            for (int i = 0; i < clbColumns.Items.Count; i++)
+                m_Profile.GetType().GetField("m_b" + clbColumns.Items[i]).SetValue(m_Profile, clbColumns.GetItemChecked(i));
+            m_Save();
         }
     }
 }
