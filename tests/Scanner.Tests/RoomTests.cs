@@ -26,8 +26,7 @@ namespace Scanner.Tests
         {
             ScanTests.ManualScan(box);
             Ui.Run(() => Ui.Field<Button>(Ui.Scanner, button).PerformClick());
-            System.Threading.Thread.Sleep(500);
-            Assert.True(Ui.WaitFor(() => !Ui.Field<BackgroundWorker>(Ui.Scanner, worker).IsBusy && Form1.m_Threads.Count == 0, 60000));
+            ScanTests.WaitForScan(worker);
             return Ui.Get(() => Ui.Field<SortableBindingList<Table>>(Ui.Scanner, "g_Tables").ToList());
         }
 
@@ -74,6 +73,33 @@ namespace Scanner.Tests
                 Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanParty").PerformClick());
                 Assert.True(Ui.WaitFor(() => !Ui.Field<BackgroundWorker>(Ui.Scanner, "bwScanPTY").IsBusy && Form1.m_Threads.Count == 0, 20000));
                 Assert.True(Ui.Get(() => Ui.Field<SortableBindingList<Table>>(Ui.Scanner, "g_Tables").Count) <= 1);
+            }
+            finally
+            {
+                Ui.CopyLobby();
+            }
+        }
+
+        [Fact]
+        public void MergeTablesOpenAndClose()
+        {
+            Ui.Start();
+            Lobby("merge");
+            try
+            {
+                Scan("cbMerge", "pbScanMerge", "bwScanMerge");
+                string windows = Path.Combine(Ui.AppPath, "Lobby", "windows.txt");
+                Ui.Run(() =>
+                {
+                    DataGridView grid = Ui.Field<DataGridView>(Ui.Scanner, "dgvTables");
+                    grid.ClearSelection();
+                    foreach (DataGridViewRow r in grid.Rows)
+                        r.Selected = ((Table)r.DataBoundItem).Name == "Bravo";
+                    Ui.Call(Ui.Scanner, "pbOpen_Click", null, null);
+                });
+                Assert.Contains("SWT_Window0;Bravo", File.ReadAllText(windows));
+                Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbClose").PerformClick());
+                Assert.DoesNotContain("Bravo", File.ReadAllText(windows));
             }
             finally
             {

@@ -48,10 +48,16 @@ namespace Scanner.Tests
             });
         }
 
-        public static void WaitForScan()
+        /// <summary>
+        /// Waits until the room's worker is idle and the lookups it started (threads that register
+        /// themselves as they begin) have ended.
+        /// </summary>
+        public static void WaitForScan(string worker = "bwScanABS")
         {
             System.Threading.Thread.Sleep(500);
-            Assert.True(Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(Ui.Scanner, "bwScanABS").IsBusy && Form1.m_Threads.Count == 0, 60000));
+            Assert.True(Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(Ui.Scanner, worker).IsBusy, 60000));
+            System.Threading.Thread.Sleep(1000);
+            Assert.True(Ui.WaitFor(() => Form1.m_Threads.Count == 0, 60000));
         }
 
         [Fact]
@@ -186,6 +192,50 @@ namespace Scanner.Tests
             Assert.True(tables.First(x => x.Name == "Bravo").WaitingFor);
             Assert.False(tables.First(x => x.Name == "Alpha (6 max)").WaitingFor);
             Assert.True(tables.First(x => x.Name == "Delta").IsOpen);
+        }
+
+        [Fact]
+        public void FontSmoothingBoxSetsTheDesktopsSmoothing()
+        {
+            Ui.Start();
+            Ui.Run(() =>
+            {
+                CheckBox smooth = Ui.Field<CheckBox>(Ui.Scanner, "cbSmooth");
+                smooth.Checked = false;
+                Assert.False((bool)Ui.Call(Ui.Scanner, "GetFontSmoothing"));
+                smooth.Checked = true;
+                Assert.True((bool)Ui.Call(Ui.Scanner, "GetFontSmoothing"));
+            });
+        }
+
+        [Fact]
+        public void AnUnreachableDatabaseIsLoggedNotThrown()
+        {
+            Ui.Start();
+            Ui.CopyLobby();
+            ManualScan("cbAbsolute");
+            string unreachable = "Host=127.0.0.1;Port=1;Username=x;Password=x;DATABASE=x";
+            string old = Ui.Get(() => Ui.Field<string>(Ui.Scanner, "ConnectionString"));
+            typeof(Form1).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Ui.Scanner, unreachable);
+            FieldConnection(unreachable);
+            try
+            {
+                string text = null;
+                Ui.Run(() =>
+                {
+                    Ui.Answer<Form>(d => text = Ui.TextOf(d), DialogResult.OK);
+                    Ui.Field<Button>(Ui.Scanner, "button1").PerformClick();
+                });
+                WaitForScan();
+                Assert.Contains("Can't connect to PostgreSQL", File.ReadAllText(Path.Combine(Ui.AppPath, "FishFinder.txt")));
+                Assert.NotNull(text);
+                Assert.Empty(Tables());
+            }
+            finally
+            {
+                typeof(Form1).GetField("ConnectionString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Ui.Scanner, old);
+                FieldConnection("");
+            }
         }
 
         private static System.Diagnostics.Process m_Server;
