@@ -349,6 +349,34 @@ namespace Scanner
         }
 
         /// <summary>
+        /// Shows or hides a bound row. Mono refuses to hide the row at the binding's position, even
+        /// with no current cell, so the position first moves on to the next row, which the
+        /// caller's pass reaches later, or, from the last row, to the first row still shown. With
+        /// no such row the last row stays shown.
+        /// </summary>
+        static void SetRowVisible(DataGridView grid, int i, bool show)
+        {
+            CurrencyManager cm = (CurrencyManager)grid.BindingContext[grid.DataSource];
+            if (!show && cm.Position == i)
+            {
+                int j = i + 1;
+                if (j == grid.Rows.Count)
+                {
+                    for (j = 0; j < i && !grid.Rows[j].Visible; j++)
+                    {
+                    }
+                    if (j == i)
+                        return;
+                }
+                // Moving the position moves the current cell there and selects it.
+                cm.Position = j;
+                grid.ClearSelection();
+                grid.CurrentCell = null;
+            }
+            grid.Rows[i].Visible = show;
+        }
+
+        /// <summary>
         /// Used to marshal the call to the UI thread.
         /// </summary>
         delegate void ApplyTableFilterDelegate();
@@ -382,7 +410,7 @@ namespace Scanner
                     Table t = ((Table)dgvTables.Rows[i].DataBoundItem);
                     bool apply = MeetFilter(ref t);
 
-                    dgvTables.Rows[i].Visible = apply;
+                    SetRowVisible(dgvTables, i, apply);
 
                     if (apply)
                         vis++;
@@ -422,7 +450,7 @@ namespace Scanner
                 try
                 {
                     Player p = ((Player)dgvAllPlayers.Rows[i].DataBoundItem);
-                    dgvAllPlayers.Rows[i].Visible = MeetFilter(ref p);
+                    SetRowVisible(dgvAllPlayers, i, MeetFilter(ref p));
 
                     // The count reads back the row's actual Visible value after it was set.
                     if (dgvAllPlayers.Rows[i].Visible)

@@ -203,7 +203,7 @@ namespace Scanner
                 {
                     // Row visibility is recomputed from the filter after every sort, so
                     // filtered-out rows stay hidden in the new order.
-                    dgvTables.Rows[i].Visible = MeetFilter(ref t);
+                    SetRowVisible(dgvTables, i, MeetFilter(ref t));
                 }
                 catch (Exception ex)
                 {
@@ -248,7 +248,7 @@ namespace Scanner
                 dgvAllPlayers.CurrentCell = null;
                 try
                 {
-                    dgvAllPlayers.Rows[i].Visible = MeetFilter(ref p);
+                    SetRowVisible(dgvAllPlayers, i, MeetFilter(ref p));
                 }
                 catch (Exception ex)
                 {

@@ -339,7 +339,7 @@ namespace Scanner
                         {
                             tt = (Table)dgvTables.Rows[i].DataBoundItem;
                             show = MeetFilter(ref tt);
-                            dgvTables.Rows[i].Visible = show;
+                            SetRowVisible(dgvTables, i, show);
                             if (show) ctr++;
                         }
                         catch
@@ -374,7 +374,7 @@ namespace Scanner
                         {
                             pp = (Player)dgvAllPlayers.Rows[i].DataBoundItem;
                             show = MeetFilter(ref pp);
-                            dgvAllPlayers.Rows[i].Visible = show;
+                            SetRowVisible(dgvAllPlayers, i, show);
                             if (show) ctr++;
                         }
                         catch

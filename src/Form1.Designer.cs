@@ -1276,7 +1276,7 @@ namespace Scanner
             this.cbScore.Name = "cbScore";
             this.cbScore.Size = new System.Drawing.Size(110, 21);
             this.cbScore.TabIndex = 5;
-            this.cbScore.TextChanged += new System.EventHandler(this.cbScore_TextChanged);
+            this.cbScore.SelectedIndexChanged += new System.EventHandler(this.cbScore_TextChanged);
             // 
             // dgvStakes
             // 

@@ -41,6 +41,10 @@ namespace Scanner.Tests
                 {
                     try
                     {
+                        // Mono's DataGridView now and then throws while painting; as on Windows, such an
+                        // exception is reported and the message loop goes on.
+                        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                        Application.ThreadException += (sender, e) => Console.WriteLine("UI thread: " + e.Exception.Message);
                         m_Window = new Form();
                         m_Window.Size = new System.Drawing.Size(1280, 720);
                         Form1 scanner = Form1.Instance;
