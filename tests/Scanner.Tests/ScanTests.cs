@@ -26,7 +26,7 @@ namespace Scanner.Tests
         /// The manual tab set for an Absolute Hold'em scan of the 0.50/1 and 1/2 stakes, six-max
         /// and full ring, no and fixed limit, dollars.
         /// </summary>
-        public static void ManualScan(string room)
+        internal static void ManualScan(string room)
         {
             Ui.Run(() =>
             {
@@ -52,7 +52,7 @@ namespace Scanner.Tests
         /// Waits until the room's worker is idle and the lookups it started (threads that register
         /// themselves as they begin) have ended.
         /// </summary>
-        public static void WaitForScan(string worker = "bwScanABS")
+        internal static void WaitForScan(string worker = "bwScanABS")
         {
             System.Threading.Thread.Sleep(500);
             Assert.True(Ui.WaitFor(() => !Ui.Field<System.ComponentModel.BackgroundWorker>(Ui.Scanner, worker).IsBusy, 60000));
@@ -244,7 +244,7 @@ namespace Scanner.Tests
         /// The scan server stand-in on this machine, at the address the tests' config gives the
         /// proxy, serving the lobby files beside the exe.
         /// </summary>
-        public static void StartScanServer()
+        internal static void StartScanServer()
         {
             if (m_Server != null)
                 return;
