@@ -143,8 +143,16 @@ namespace Scanner.Tests
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
+            // An answer no dialog took within the time is dropped, so it can't answer the next test's.
+            DateTime end = DateTime.Now.AddSeconds(30);
             timer.Tick += delegate
             {
+                if (DateTime.Now > end)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    return;
+                }
                 foreach (Form f in Application.OpenForms)
                 {
                     T dlg = f as T;
@@ -154,8 +162,14 @@ namespace Scanner.Tests
                         timer.Dispose();
                         MethodInvoker close = delegate
                         {
-                            act(dlg);
-                            dlg.DialogResult = result;
+                            try
+                            {
+                                act(dlg);
+                            }
+                            finally
+                            {
+                                dlg.DialogResult = result;
+                            }
                         };
                         if (dlg.InvokeRequired)
                             dlg.BeginInvoke(close);
