@@ -2557,6 +2557,7 @@ namespace Scanner
             this.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.Controls.Add(this.tbcLeft);
             this.Controls.Add(this.tableLayoutPanel1);
+            this.Enabled = false;
             this.Name = "Form1";
             this.Size = new System.Drawing.Size(1225, 418);
             this.Load += new System.EventHandler(this.Form1_Load);

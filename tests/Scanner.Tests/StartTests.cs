@@ -13,6 +13,7 @@ namespace Scanner.Tests
             {
                 Form1 f = Ui.Scanner;
                 Assert.False(Global._License.IsActivated || Global._License.IsTrial);
+                Assert.False(Ui.EnabledAtGate);
                 Assert.Equal(33, Ui.Field<DataGridView>(f, "dgvTables").Columns.Count);
                 Assert.True(Ui.Field<DataGridView>(f, "dgvPlayers").Columns.Count > 10);
                 Assert.True(Ui.Field<DataGridView>(f, "dgvAllPlayers").Columns.Count > 10);

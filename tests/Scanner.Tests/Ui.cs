@@ -14,6 +14,11 @@ namespace Scanner.Tests
         private static Form m_Window;
         private static readonly object m_Lock = new object();
 
+        /// <summary>
+        /// Whether the scanner was enabled after the refused InitializeScanner, before the part behind the gate.
+        /// </summary>
+        public static bool EnabledAtGate { get; private set; }
+
         public static Form1 Scanner
         {
             get { return Form1.Instance; }
@@ -55,6 +60,7 @@ namespace Scanner.Tests
                             try
                             {
                                 scanner.InitializeScanner("tester");
+                                EnabledAtGate = scanner.Enabled;
                                 scanner.InitializeLicensedScanner();
                             }
                             catch (Exception ex)
