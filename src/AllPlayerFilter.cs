@@ -196,7 +196,7 @@ namespace Scanner
         /// <summary>
         /// Runs for every close, including the Close button (its DialogResult is Cancel) and the
         /// Close() call made after a save. The user is asked about saving when any compared check
-        /// box or the All/Any choice differs from m_profile.
+        /// box, range value or the All/Any choice differs from m_profile.
         /// </summary>
         private void AllPlayerFilter_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -229,7 +229,31 @@ namespace Scanner
                 m_profile.m_NotUSD == cbNotUSD.Checked && 
                 m_profile.m_NotEUR == cbNotEUR.Checked && 
                 m_profile.m_NotGBP == cbNotGBP.Checked &&
-                m_profile.m_And == (comboConcat.SelectedIndex == 0))
+                m_profile.m_And == (comboConcat.SelectedIndex == 0) &&
+                SameDouble(VPIPMin.Text, m_profile.m_VPIPMin) &&
+                SameDouble(VPIPMax.Text, m_profile.m_VPIPMax) &&
+                SameDouble(RatingMin.Text, m_profile.m_RatingMin) &&
+                SameDouble(RatingMax.Text, m_profile.m_RatingMax) &&
+                SameDouble(ScoreMin.Text, m_profile.m_ScoreMin) &&
+                SameDouble(ScoreMax.Text, m_profile.m_ScoreMax) &&
+                SameDouble(PFRMin.Text, m_profile.m_PFRMin) &&
+                SameDouble(PFRMax.Text, m_profile.m_PFRMax) &&
+                SameDouble(ThreeBetMin.Text, m_profile.m_3BetMin) &&
+                SameDouble(ThreeBetMax.Text, m_profile.m_3BetMax) &&
+                SameDouble(AFMin.Text, m_profile.m_AFMin) &&
+                SameDouble(AFMax.Text, m_profile.m_AFMax) &&
+                SameDouble(WHWSFMin.Text, m_profile.m_WHWSFMin) &&
+                SameDouble(WHWSFMax.Text, m_profile.m_WHWSFMax) &&
+                SameDouble(WSDMin.Text, m_profile.m_WSDMin) &&
+                SameDouble(WSDMax.Text, m_profile.m_WSDMax) &&
+                SameDouble(WTSDMin.Text, m_profile.m_WTSDMin) &&
+                SameDouble(WTSDMax.Text, m_profile.m_WTSDMax) &&
+                SameInt(HandsMin.Text, m_profile.m_HANDSMin) &&
+                SameInt(HandsMax.Text, m_profile.m_HANDSMax) &&
+                SameInt(StackMin.Text, m_profile.m_STACKMin) &&
+                SameInt(StackMax.Text, m_profile.m_STACKMax) &&
+                SameInt(TablesMin.Text, m_profile.m_TablesMin) &&
+                SameInt(TablesMax.Text, m_profile.m_TablesMax))
             {
                 askToSave = false;
             }
@@ -243,8 +267,22 @@ namespace Scanner
                     // Runs the same validation and save path as the Save button. Sender and event
                     // args are not used by the handler, so passing null is enough.
                     pbSave_Click(null, null);
+                    if (DialogResult != DialogResult.OK)
+                        e.Cancel = true;
                 }
             }
+        }
+
+        private bool SameDouble(string text, double value)
+        {
+            double d;
+            return double.TryParse(text.Replace(',', '.'), NumberStyles.Float | NumberStyles.AllowThousands, nfi, out d) && d == value;
+        }
+
+        private bool SameInt(string text, long value)
+        {
+            int i;
+            return int.TryParse(text, out i) && i == value;
         }
 
         /// <summary>
@@ -300,6 +338,29 @@ namespace Scanner
                 MessageBox.Show("Please enter a valid maximum for the Rating");
                 RatingMax.Focus();
                 RatingMax.SelectAll();
+                return;
+            }
+
+            try
+            {
+                Convert.ToDouble(ScoreMin.Text, nfi);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Please enter a valid minimum for the Score");
+                ScoreMin.Focus();
+                ScoreMin.SelectAll();
+                return;
+            }
+            try
+            {
+                Convert.ToDouble(ScoreMax.Text, nfi);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Please enter a valid maximum for the Score");
+                ScoreMax.Focus();
+                ScoreMax.SelectAll();
                 return;
             }
 
