@@ -683,13 +683,13 @@ namespace Scanner
                         }
                     }
 
-                    // Everest compares only the part after '/'. An entry matches when it ends with
+                    // Everest compares only the part after '/'. An entry matches when its part equals
                     // the table's part and both parts either contain a '.' or both lack one. For
                     // example, table part "2" matches "1/2" but not "0.01/0.02".
                     String tName = t.Stake.Substring(t.Stake.IndexOf('/') + 1);
                     for (int j = 0; j < TS.Count; j++)
                     {
-                        if (TS[j].EndsWith(tName))
+                        if (TS[j] == tName)
                         {
                             if ((tName.Contains('.') && TS[j].Contains('.')) || (!tName.Contains('.') && !TS[j].Contains('.')))
                             {
