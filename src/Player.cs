@@ -133,6 +133,8 @@ namespace Scanner
             // Must come before Name. The Name setter may load a stored rating, and copy it to
             // Score, which a later reset would wipe.
             _rating = 0;
+            _scoreClr = Color.Empty;
+            _ratingClr = Color.Empty;
             Name = name;           
             _wsdClr = Color.Empty;
             _whwsfClr = Color.Empty;
@@ -143,8 +145,6 @@ namespace Scanner
             _bb100Clr = Color.Empty;
             _pfrClr = Color.Empty;
             _afClr = Color.Empty;
-            _scoreClr = Color.Empty;
-            _ratingClr = Color.Empty;
             _vpipClr = Color.Empty;
             _stackinbbClr = Color.Empty;
             _stackClr = Color.Empty;
@@ -526,10 +526,10 @@ namespace Scanner
                 }
 
                 // The flags are written to the fields, not the properties, so loading them neither
-                // changes nor saves the shared lists. The lookups are keyed by room and SQLName.
-                _Buddy = Global.m_Buddies.ContainsKey(this.TableRoom, SQLName);
-                _Regular = Global.m_Regulars.ContainsKey(this.TableRoom, SQLName);
-                _Friend = Global.m_Friends.ContainsKey(this.TableRoom, SQLName);
+                // changes nor saves the shared lists. The lookups are keyed by room and Name.
+                _Buddy = Global.m_Buddies.ContainsKey(this.TableRoom, Name);
+                _Regular = Global.m_Regulars.ContainsKey(this.TableRoom, Name);
+                _Friend = Global.m_Friends.ContainsKey(this.TableRoom, Name);
                 // Only the Name column is announced, even though rating, score and the flags may
                 // also have changed.
                 NotifyPropertyChanged(PColumn.Name.ToString());
