@@ -488,6 +488,10 @@ namespace Scanner
 
         private void pbEdit_Click(object sender, EventArgs e)
         {
+            if (dgvRules.SelectedRows.Count == 0)
+            {
+                return;
+            }
             ColorDlg d = new ColorDlg();
             // The row index is used as an index into m_Rules, which assumes the grid shows the
             // list in its stored order, as it does when bound directly.
