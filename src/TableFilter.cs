@@ -854,14 +854,26 @@ namespace Scanner
         }
 
         /// <summary>
+        /// True when the box text reads as the same number as the stored value, parsed the way
+        /// the save parses it.
+        /// </summary>
+        private bool SameValue(string text, double value)
+        {
+            double parsed;
+            return double.TryParse(text.Replace(',', '.'), NumberStyles.Float, nfi, out parsed) && parsed == value;
+        }
+
+        /// <summary>
         /// Runs on every close, including Cancel, the title-bar button and the Close call after a
-        /// save. It never sets e.Cancel, so the form closes whichever answer is given.
+        /// save. When the user chooses to save and the save does not complete, e.Cancel is set so
+        /// the form stays open.
         /// </summary>
         private void TableFilter_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             bool DoChange = true;
-            // This compares the check boxes, the seating and currency flags and the All/Any choice
-            // with the values held in m_profile. Any difference counts as an unsaved change.
+            // This compares the check boxes, the seating and currency flags, the All/Any choice
+            // and the min/max values with the values held in m_profile. Any difference counts as
+            // an unsaved change.
             if (
                 (m_profile.m_numPlayer == numPlayer.Checked) &&
                 (m_profile.m_numShorts == numShorts.Checked) &&
@@ -892,7 +904,46 @@ namespace Scanner
                 (m_profile.m_NotEUR == cbNotEUR.Checked) &&
                 (m_profile.m_NotGBP == cbNotGBP.Checked) &&
 
-                (m_profile.m_And == (comboConcat.SelectedIndex == 0))
+                (m_profile.m_And == (comboConcat.SelectedIndex == 0)) &&
+
+                SameValue(numPlayerMin.Text, m_profile.m_numPlayerMin) &&
+                SameValue(numPlayerMax.Text, m_profile.m_numPlayerMax) &&
+                SameValue(numShortsMin.Text, m_profile.m_numShortsMin) &&
+                SameValue(numShortsMax.Text, m_profile.m_numShortsMax) &&
+                SameValue(WaitListMin.Text, m_profile.m_WaitlistMin) &&
+                SameValue(WaitListMax.Text, m_profile.m_WaitlistMax) &&
+                SameValue(VPIPMin.Text, m_profile.m_VPIPMin) &&
+                SameValue(VPIPMax.Text, m_profile.m_VPIPMax) &&
+                SameValue(MaxVPIPMin.Text, m_profile.m_MaxVPIPMin) &&
+                SameValue(MaxVPIPMax.Text, m_profile.m_MaxVPIPMax) &&
+                SameValue(HighVPIPMin.Text, m_profile.m_HighVPIPMin) &&
+                SameValue(HighVPIPMax.Text, m_profile.m_HighVPIPMax) &&
+                SameValue(RatingMin.Text, m_profile.m_RatingMin) &&
+                SameValue(RatingMax.Text, m_profile.m_RatingMax) &&
+                SameValue(PFRMin.Text, m_profile.m_PFRMin) &&
+                SameValue(PFRMax.Text, m_profile.m_PFRMax) &&
+                SameValue(ThreeBetMin.Text, m_profile.m_3BetMin) &&
+                SameValue(ThreeBetMax.Text, m_profile.m_3BetMax) &&
+                SameValue(AFMin.Text, m_profile.m_AFMin) &&
+                SameValue(AFMax.Text, m_profile.m_AFMax) &&
+                SameValue(WHWSFMin.Text, m_profile.m_WHWSFMin) &&
+                SameValue(WHWSFMax.Text, m_profile.m_WHWSFMax) &&
+                SameValue(WSDMin.Text, m_profile.m_WSDMin) &&
+                SameValue(WSDMax.Text, m_profile.m_WSDMax) &&
+                SameValue(WTSDMin.Text, m_profile.m_WTSDMin) &&
+                SameValue(WTSDMax.Text, m_profile.m_WTSDMax) &&
+                SameValue(BuddiesMin.Text, m_profile.m_BuddiesMin) &&
+                SameValue(BuddiesMax.Text, m_profile.m_BuddiesMax) &&
+                SameValue(RegularsMin.Text, m_profile.m_RegularsMin) &&
+                SameValue(RegularsMax.Text, m_profile.m_RegularsMax) &&
+                SameValue(FriendsMin.Text, m_profile.m_FriendsMin) &&
+                SameValue(FriendsMax.Text, m_profile.m_FriendsMax) &&
+                SameValue(ScoreMin.Text, m_profile.m_ScoreMin) &&
+                SameValue(ScoreMax.Text, m_profile.m_ScoreMax) &&
+                SameValue(PFlopMin.Text, m_profile.m_PFlopMin) &&
+                SameValue(PFlopMax.Text, m_profile.m_PFlopMax) &&
+                SameValue(AvgPotMin.Text, m_profile.m_AvgPotMin) &&
+                SameValue(AvgPotMax.Text, m_profile.m_AvgPotMax)
                 )
             {
                 DoChange = false;
@@ -906,6 +957,10 @@ namespace Scanner
                     // pbSave_Click does not use its sender or event arguments, so null is passed
                     // for both.
                     pbSave_Click(null, null);
+                    if (this.DialogResult != DialogResult.OK)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
  
