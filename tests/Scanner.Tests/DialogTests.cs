@@ -529,8 +529,11 @@ namespace Scanner.Tests
                 {
                     Ui.Answer<ProfileDialog>(pd =>
                     {
-                        Click(Of<Button>(pd, "pbNew"));
+                        // Edit with no rule selected does nothing.
                         DataGridView grid = Of<DataGridView>(pd, "dgvRules");
+                        grid.ClearSelection();
+                        Click(Of<Button>(pd, "pbEdit"));
+                        Click(Of<Button>(pd, "pbNew"));
                         grid.ClearSelection();
                         grid.Rows[grid.Rows.Count - 1].Selected = true;
                         Ui.Answer<ColorDlg>(d =>

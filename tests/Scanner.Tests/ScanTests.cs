@@ -135,6 +135,14 @@ namespace Scanner.Tests
             Assert.True(tables.First(x => x.Name == "Delta").IsJackpot);
             // The scan result log lists every player found.
             Assert.Contains(";Alice;", File.ReadAllText(Path.Combine(Ui.AppPath, "Logs", "ScanResult.Log")));
+
+            // Everest tables match a chosen stake by its whole big blind: 3/6 is no 8/16 table.
+            ScanProfile sp = new ScanProfile("");
+            sp.Everest = sp.NL = sp.Shorthanded = sp.Fullring = sp.Headsup = true;
+            sp.Stakes = "8/16-";
+            Table everest = null;
+            Ui.Run(() => everest = new Table(PokerRoom.Everest, "Everest", TStruc.NL, "3/6", "5/6", "0", "10", PokerGame.Holdem, "30"));
+            Assert.False((bool)Ui.Call(Ui.Scanner, "MeetScanFilter", everest, new SortableBindingList<ScanProfile> { sp }));
         }
 
         [Fact]

@@ -331,9 +331,14 @@ namespace Scanner.Tests
                     PlayerRows("dgvAllPlayers", "Ivan")[0].Selected = true;
                     menu.MenuItems[7].PerformClick();
                     Assert.Equal(0, a.Friends);
+
+                    // A name with an apostrophe keeps its mark at the next table it is seen at.
+                    new Player(PokerRoom.Absolute, "View A (6 max)", "0.50/1", "O'Neil", "4", "100", null, TType.SixMax, PokerGame.Holdem, null).Buddy = true;
+                    Assert.True(new Player(PokerRoom.Absolute, "View B (6 max)", "0.50/1", "O'Neil", "2", "100", null, TType.SixMax, PokerGame.Holdem, null).Buddy);
                 }
                 finally
                 {
+                    Global.m_Buddies.RemoveKey(PokerRoom.Absolute, "O'Neil");
                     foreach (Player p in F<SortableBindingList<Player>>("g_AllPlayers"))
                     {
                         p.Buddy = false;
@@ -547,6 +552,11 @@ namespace Scanner.Tests
                 {
                     Ui.Answer<AllPlayerFilter>(d =>
                     {
+                        // An empty score box is refused with a message, the dialog staying open.
+                        Ui.Field<MaskedTextBox>(d, "ScoreMin").Text = "";
+                        AnswerWhere(f => f.GetType().Name == "MessageBoxForm", f => { }, DialogResult.OK);
+                        Ui.Field<Button>(d, "pbSave").PerformClick();
+                        Ui.Field<MaskedTextBox>(d, "ScoreMin").Text = "0";
                         Ui.Field<CheckBox>(d, "VPIP").Checked = true;
                         Ui.Field<MaskedTextBox>(d, "VPIPMin").Text = "20";
                         Ui.Field<MaskedTextBox>(d, "VPIPMax").Text = "40";
