@@ -14,7 +14,7 @@ namespace Scanner
         /// </summary>
         private delegate string ServerScan(Scanner.com.nordenex.HEMService1 hemServ, string[] stakes, PokerGame pg, ScanProfile sp);
 
-        // The room workers follow bwScanABS_DoWork (Form1.6.cs): with the room's server-side
+        // The room workers follow bwScanABS_DoWork (Form1_Scan.cs): with the room's server-side
         // switch on they ask the scan server (ScanServerSide), else they find the lobby, choose
         // the view where the room has a selector, walk its rows (ScanLobby) and release the lobby.
         // Their progress and completion go to bwScanABS_ProgressChanged and

@@ -2,8 +2,9 @@ namespace Scanner
 {
     /// <summary>
     /// Columns of the tables grid. The member order is the order in which the columns are added
-    /// (Form1.3.cs), because (int)TColumn.X is used as a cell index; ToString() is the column Name
-    /// and DataPropertyName. Site is the room image column, which is addressed by name only.
+    /// (Form1_InitializeScanner.cs), because (int)TColumn.X is used as a cell index; ToString() is
+    /// the column Name and DataPropertyName. Site is the room image column, which is addressed by
+    /// name only.
     /// </summary>
     public enum TColumn
     {

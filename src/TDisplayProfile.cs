@@ -2,8 +2,8 @@ namespace Scanner
 {
     /// <summary>
     /// Which columns of the tables grid are shown. Each flag lives in the registry under
-    /// "T_" and its name, the keys the column context menu writes (Form1.8.cs); a flag never
-    /// stored means shown.
+    /// "T_" and its name, the keys the column context menu writes (Form1_FilterLists.cs); a flag
+    /// never stored means shown.
     /// </summary>
     public class TDisplayProfile
     {

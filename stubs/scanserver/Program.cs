@@ -102,7 +102,7 @@ namespace ScanServer
 
         /// <summary>
         /// Returns the room's tables that meet the request, in the text the caller parses
-        /// (Form1.6.cs): records separated by TAB, fields by LF: name, TStruc (FL=0, NL=1, PL=2),
+        /// (Form1_Scan.cs): records separated by TAB, fields by LF: name, TStruc (FL=0, NL=1, PL=2),
         /// PokerGame, stake, players, waitlist, avg pot, players/flop, flags, age h:mm:ss,
         /// currency, an unused field, then name, seat and stack of each player. No table gives "".
         /// </summary>
