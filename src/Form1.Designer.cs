@@ -21,7 +21,7 @@ namespace Scanner
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.button1 = new System.Windows.Forms.Button();
+            this.pbRunScan = new System.Windows.Forms.Button();
             this.dgvTables = new DoubleBufferedDataGridView();
             this.dgvPlayers = new DoubleBufferedDataGridView();
             this.cbParty = new System.Windows.Forms.CheckBox();
@@ -105,9 +105,9 @@ namespace Scanner
             this.cbWizzardFilter = new System.Windows.Forms.CheckBox();
             this.tableLayoutPanel14 = new System.Windows.Forms.TableLayoutPanel();
             this.wzDesc = new System.Windows.Forms.Button();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.picInclude = new System.Windows.Forms.PictureBox();
+            this.picExclude = new System.Windows.Forms.PictureBox();
+            this.picDontCare = new System.Windows.Forms.PictureBox();
             this.label9 = new System.Windows.Forms.Label();
             this.tableLayoutPanel11 = new System.Windows.Forms.TableLayoutPanel();
             this.rdoDefaultYes = new System.Windows.Forms.RadioButton();
@@ -178,9 +178,9 @@ namespace Scanner
             this.pbRatings = new System.Windows.Forms.Button();
             this.pbClose = new System.Windows.Forms.Button();
             this.pbClearCache = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
+            this.pbSettings = new System.Windows.Forms.Button();
             this.button5 = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
+            this.pbManual = new System.Windows.Forms.Button();
             this.pbHelp = new System.Windows.Forms.Button();
             this.bwScanPTY = new System.ComponentModel.BackgroundWorker();
             this.bwScanFTP = new System.ComponentModel.BackgroundWorker();
@@ -203,25 +203,25 @@ namespace Scanner
             ((System.ComponentModel.ISupportInitialize)(this.dgvTableFilter)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPFilter)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvWizzard)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picInclude)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picExclude)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picDontCare)).BeginInit();
             this.SuspendLayout();
             // 
-            // button1
+            // pbRunScan
             // 
-            this.button1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.button1.BackColor = System.Drawing.Color.PaleTurquoise;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Location = new System.Drawing.Point(405, 385);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(49, 30);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Go";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.pbRunScan.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.pbRunScan.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbRunScan.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbRunScan.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbRunScan.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbRunScan.Location = new System.Drawing.Point(405, 385);
+            this.pbRunScan.Name = "pbRunScan";
+            this.pbRunScan.Size = new System.Drawing.Size(49, 30);
+            this.pbRunScan.TabIndex = 0;
+            this.pbRunScan.Text = "Go";
+            this.pbRunScan.UseVisualStyleBackColor = false;
+            this.pbRunScan.Click += new System.EventHandler(this.pbRunScan_Click);
             // 
             // dgvTables
             // 
@@ -1219,7 +1219,7 @@ namespace Scanner
             this.comboGame.Name = "comboGame";
             this.comboGame.Size = new System.Drawing.Size(96, 21);
             this.comboGame.TabIndex = 0;
-            this.comboGame.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboGame.SelectedIndexChanged += new System.EventHandler(this.comboGame_SelectedIndexChanged);
             // 
             // cbAutoScan
             // 
@@ -1358,7 +1358,7 @@ namespace Scanner
             this.pbAddProfile.TabIndex = 2;
             this.pbAddProfile.Text = "New";
             this.pbAddProfile.UseVisualStyleBackColor = false;
-            this.pbAddProfile.Click += new System.EventHandler(this.button7_Click);
+            this.pbAddProfile.Click += new System.EventHandler(this.pbAddProfile_Click);
             // 
             // dgvWizzard
             // 
@@ -1385,7 +1385,7 @@ namespace Scanner
             this.cbWizzardFilter.TabIndex = 4;
             this.cbWizzardFilter.Text = "Filter tables by profile";
             this.cbWizzardFilter.UseVisualStyleBackColor = true;
-            this.cbWizzardFilter.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbWizzardFilter.CheckedChanged += new System.EventHandler(this.cbWizzardFilter_CheckedChanged);
             // 
             // tableLayoutPanel14
             // 
@@ -1395,9 +1395,9 @@ namespace Scanner
             this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
             this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 22F));
             this.tableLayoutPanel14.Controls.Add(this.wzDesc, 0, 0);
-            this.tableLayoutPanel14.Controls.Add(this.pictureBox1, 1, 0);
-            this.tableLayoutPanel14.Controls.Add(this.pictureBox2, 2, 0);
-            this.tableLayoutPanel14.Controls.Add(this.pictureBox3, 3, 0);
+            this.tableLayoutPanel14.Controls.Add(this.picInclude, 1, 0);
+            this.tableLayoutPanel14.Controls.Add(this.picExclude, 2, 0);
+            this.tableLayoutPanel14.Controls.Add(this.picDontCare, 3, 0);
             this.tableLayoutPanel14.Controls.Add(this.label9, 0, 1);
             this.tableLayoutPanel14.Controls.Add(this.tableLayoutPanel11, 1, 1);
             this.tableLayoutPanel14.Controls.Add(this.label14, 0, 2);
@@ -1446,38 +1446,38 @@ namespace Scanner
             this.wzDesc.Text = "";
             this.wzDesc.Click += new System.EventHandler(this.wzDesc_Click);
             // 
-            // pictureBox1
+            // picInclude
             // 
-            this.pictureBox1.Image = global::Scanner.Properties.Resources.play;
-            this.pictureBox1.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(20, 20);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox1.TabIndex = 0;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+            this.picInclude.Image = global::Scanner.Properties.Resources.play;
+            this.picInclude.Margin = new System.Windows.Forms.Padding(0);
+            this.picInclude.Name = "picInclude";
+            this.picInclude.Size = new System.Drawing.Size(20, 20);
+            this.picInclude.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picInclude.TabIndex = 0;
+            this.picInclude.TabStop = false;
+            this.picInclude.MouseEnter += new System.EventHandler(this.picInclude_MouseEnter);
             // 
-            // pictureBox2
+            // picExclude
             // 
-            this.pictureBox2.Image = global::Scanner.Properties.Resources.stop;
-            this.pictureBox2.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(20, 20);
-            this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox2.TabIndex = 0;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.MouseEnter += new System.EventHandler(this.pictureBox2_MouseEnter);
+            this.picExclude.Image = global::Scanner.Properties.Resources.stop;
+            this.picExclude.Margin = new System.Windows.Forms.Padding(0);
+            this.picExclude.Name = "picExclude";
+            this.picExclude.Size = new System.Drawing.Size(20, 20);
+            this.picExclude.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picExclude.TabIndex = 0;
+            this.picExclude.TabStop = false;
+            this.picExclude.MouseEnter += new System.EventHandler(this.picExclude_MouseEnter);
             // 
-            // pictureBox3
+            // picDontCare
             // 
-            this.pictureBox3.Image = global::Scanner.Properties.Resources.none;
-            this.pictureBox3.Margin = new System.Windows.Forms.Padding(0);
-            this.pictureBox3.Name = "pictureBox3";
-            this.pictureBox3.Size = new System.Drawing.Size(20, 20);
-            this.pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
-            this.pictureBox3.TabIndex = 0;
-            this.pictureBox3.TabStop = false;
-            this.pictureBox3.MouseEnter += new System.EventHandler(this.pictureBox3_MouseEnter);
+            this.picDontCare.Image = global::Scanner.Properties.Resources.none;
+            this.picDontCare.Margin = new System.Windows.Forms.Padding(0);
+            this.picDontCare.Name = "picDontCare";
+            this.picDontCare.Size = new System.Drawing.Size(20, 20);
+            this.picDontCare.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picDontCare.TabIndex = 0;
+            this.picDontCare.TabStop = false;
+            this.picDontCare.MouseEnter += new System.EventHandler(this.picDontCare_MouseEnter);
             // 
             // label9
             // 
@@ -1907,7 +1907,7 @@ namespace Scanner
             // 
             // flowLayoutPanel3
             // 
-            this.flowLayoutPanel3.Controls.Add(this.button1);
+            this.flowLayoutPanel3.Controls.Add(this.pbRunScan);
             this.flowLayoutPanel3.Controls.Add(this.pbCancel);
             this.flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel3.Margin = new System.Windows.Forms.Padding(0);
@@ -1948,9 +1948,9 @@ namespace Scanner
             this.tableLayoutPanel10.Controls.Add(this.pbTableProfile, 0, 0);
             this.tableLayoutPanel10.Controls.Add(this.pbClose, 1, 0);
             this.tableLayoutPanel10.Controls.Add(this.pbClearCache, 2, 0);
-            this.tableLayoutPanel10.Controls.Add(this.button4, 3, 0);
+            this.tableLayoutPanel10.Controls.Add(this.pbSettings, 3, 0);
             this.tableLayoutPanel10.Controls.Add(this.button5, 4, 0);
-            this.tableLayoutPanel10.Controls.Add(this.button6, 5, 0);
+            this.tableLayoutPanel10.Controls.Add(this.pbManual, 5, 0);
             this.tableLayoutPanel10.Controls.Add(this.pbHelp, 6, 0);
             this.tableLayoutPanel10.Controls.Add(this.cbSmooth, 7, 0);
             this.tableLayoutPanel10.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1988,18 +1988,18 @@ namespace Scanner
             this.pbClearCache.UseVisualStyleBackColor = false;
             this.pbClearCache.Click += new System.EventHandler(this.pbClearCache_Click);
             // 
-            // button4
+            // pbSettings
             // 
-            this.button4.BackColor = System.Drawing.Color.PaleTurquoise;
-            this.button4.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
-            this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(58, 23);
-            this.button4.TabIndex = 3;
-            this.button4.Text = "Settings";
-            this.button4.UseVisualStyleBackColor = false;
-            this.button4.Click += new System.EventHandler(this.button4_Click_1);
+            this.pbSettings.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbSettings.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbSettings.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbSettings.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbSettings.Name = "pbSettings";
+            this.pbSettings.Size = new System.Drawing.Size(58, 23);
+            this.pbSettings.TabIndex = 3;
+            this.pbSettings.Text = "Settings";
+            this.pbSettings.UseVisualStyleBackColor = false;
+            this.pbSettings.Click += new System.EventHandler(this.pbSettings_Click);
             // 
             // button5
             // 
@@ -2014,18 +2014,18 @@ namespace Scanner
             this.button5.UseVisualStyleBackColor = false;
             this.button5.Click += new System.EventHandler(this.button5_Click);
             // 
-            // button6
+            // pbManual
             // 
-            this.button6.BackColor = System.Drawing.Color.PaleTurquoise;
-            this.button6.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
-            this.button6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(54, 23);
-            this.button6.TabIndex = 5;
-            this.button6.Text = "Manual";
-            this.button6.UseVisualStyleBackColor = false;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.pbManual.BackColor = System.Drawing.Color.PaleTurquoise;
+            this.pbManual.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pbManual.FlatAppearance.MouseOverBackColor = System.Drawing.Color.LightSkyBlue;
+            this.pbManual.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pbManual.Name = "pbManual";
+            this.pbManual.Size = new System.Drawing.Size(54, 23);
+            this.pbManual.TabIndex = 5;
+            this.pbManual.Text = "Manual";
+            this.pbManual.UseVisualStyleBackColor = false;
+            this.pbManual.Click += new System.EventHandler(this.pbManual_Click);
             // 
             // pbHelp
             // 
@@ -2568,9 +2568,9 @@ namespace Scanner
             ((System.ComponentModel.ISupportInitialize)(this.dgvTableFilter)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAllPFilter)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvWizzard)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picInclude)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picExclude)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picDontCare)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

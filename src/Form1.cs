@@ -594,7 +594,7 @@ namespace Scanner
 
         #region UI
 
-        private Button button1;
+        private Button pbRunScan;
         private DoubleBufferedDataGridView dgvTables;
         private Button pbOpen;
         private Button pbJoin;
@@ -692,7 +692,7 @@ namespace Scanner
         private Button pbHidePlayers;
         private Button pBHideAllPlayers;
         private Button pbClearCache;
-        private Button button4;
+        private Button pbSettings;
         private Button button5;
         private CheckBox cbSmooth;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel12;
@@ -705,7 +705,7 @@ namespace Scanner
         private System.Windows.Forms.Button pbTDisplay;
         private System.Windows.Forms.Button pbTableProfile;
         private System.Windows.Forms.Button pbCustom;
-        private Button button6;
+        private Button pbManual;
         private Button pbRatings;
         private Button pbAlias;
         private ComboBox comboGame;
@@ -730,9 +730,9 @@ namespace Scanner
         private RadioButton rdoDefaultYes;
         private RadioButton rdoDefaultNo;
         private RadioButton rdoDefault;
-        private PictureBox pictureBox1;
-        private PictureBox pictureBox2;
-        private PictureBox pictureBox3;
+        private PictureBox picInclude;
+        private PictureBox picExclude;
+        private PictureBox picDontCare;
         private CheckBox cbWizzardFilter;
         private Label label14;
         private Label label15;
@@ -783,9 +783,9 @@ namespace Scanner
         private System.ComponentModel.BackgroundWorker bwScanBodog;
         private Button pbScanBodog;
         private CheckBox cbBodog;
-        private ToolTip tt1;
-        private ToolTip tt2;
-        private ToolTip tt3;
+        private ToolTip ttInclude;
+        private ToolTip ttExclude;
+        private ToolTip ttDontCare;
 
         #endregion
 

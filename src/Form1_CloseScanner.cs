@@ -370,26 +370,26 @@ namespace Scanner
                 // This converts the stored percentage back to pixels; for example, 50 of a width
                 // of 800 gives 400. The default is 50 when nothing is stored. A result within 50
                 // pixels of either edge falls back to the middle of the container.
-                int num = Global.ReadMySetting("SPLIT3", 50);
-                int num2 = (int)((float)num / 100f * (float)splitContainer3.Width);
-                if (num2 < 50 || num2 > splitContainer3.Width - 50)
+                int percent = Global.ReadMySetting("SPLIT3", 50);
+                int distance = (int)(percent / 100f * splitContainer3.Width);
+                if (distance < 50 || distance > splitContainer3.Width - 50)
                 {
-                    num2 = splitContainer3.Width / 2;
+                    distance = splitContainer3.Width / 2;
                 }
 
-                return num2;
+                return distance;
             }
 
             // The vertical layout follows the same rule, using SPLIT1 and a 10 pixel margin
             // against the container height. SPLIT2 is written on close but not read here.
-            int num3 = Global.ReadMySetting("SPLIT1", 50);
-            int num4 = (int)((float)num3 / 100f * (float)splitContainer1.Height);
-            if (num4 < 10 || num4 > splitContainer1.Height - 10)
+            int verticalPercent = Global.ReadMySetting("SPLIT1", 50);
+            int verticalDistance = (int)(verticalPercent / 100f * splitContainer1.Height);
+            if (verticalDistance < 10 || verticalDistance > splitContainer1.Height - 10)
             {
-                num4 = splitContainer1.Height / 2;
+                verticalDistance = splitContainer1.Height / 2;
             }
 
-            return num4;
+            return verticalDistance;
         }
 
         public void pbCustom_Click(object sender, EventArgs e)

@@ -81,8 +81,8 @@ namespace Scanner
             m_helpProvider.SetShowHelp(pbPlayerProfile,      true);
             m_helpProvider.SetHelpString(pbTableProfile,    "Assign colors to a range of table statistics here.");
             m_helpProvider.SetShowHelp(pbTableProfile,       true);
-            m_helpProvider.SetHelpString(button1,           "Press this button to run a scan");
-            m_helpProvider.SetShowHelp(button1,              true);
+            m_helpProvider.SetHelpString(pbRunScan,         "Press this button to run a scan");
+            m_helpProvider.SetShowHelp(pbRunScan,            true);
             m_helpProvider.SetHelpString(pbHide,            "Press this button to hide/show the panel to the left");
             m_helpProvider.SetShowHelp(pbHide,               true);
             m_helpProvider.SetHelpString(pbHideTables,      "Press this button to hide/show the panel to the right");

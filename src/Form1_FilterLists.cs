@@ -19,7 +19,7 @@ namespace Scanner
         /// <summary>
         /// Called with null sender and args, so pbCustom_Click must not rely on either.
         /// </summary>
-        private void button4_Click_1(object sender, EventArgs e) { pbCustom_Click(null, null); }
+        private void pbSettings_Click(object sender, EventArgs e) { pbCustom_Click(null, null); }
 
         private void pbHelp_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
@@ -724,7 +724,7 @@ namespace Scanner
         {
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void pbManual_Click(object sender, EventArgs e)
         {
             try
             {

@@ -78,24 +78,24 @@ namespace Scanner
             this.Enabled = true;
 
             // Create tooltip for searchfilter
-            tt1 = new ToolTip();
-            tt1.ToolTipTitle = "Include";
+            ttInclude = new ToolTip();
+            ttInclude.ToolTipTitle = "Include";
             // Delays of 10 ms make the Include, Exclude and Do not care tips appear almost at
             // once.
-            tt1.ReshowDelay = 10;
-            tt1.InitialDelay = 10;
-            tt1.ShowAlways = true;
+            ttInclude.ReshowDelay = 10;
+            ttInclude.InitialDelay = 10;
+            ttInclude.ShowAlways = true;
             
-            tt2 = new ToolTip();
-            tt2.ToolTipTitle = "Exclude";
-            tt2.ReshowDelay = 10;
-            tt2.InitialDelay = 10;
-            tt2.ShowAlways = true;
-            tt3 = new ToolTip();
-            tt3.ToolTipTitle = "Do not care";
-            tt3.ReshowDelay = 10;
-            tt3.InitialDelay = 10;
-            tt3.ShowAlways = true;
+            ttExclude = new ToolTip();
+            ttExclude.ToolTipTitle = "Exclude";
+            ttExclude.ReshowDelay = 10;
+            ttExclude.InitialDelay = 10;
+            ttExclude.ShowAlways = true;
+            ttDontCare = new ToolTip();
+            ttDontCare.ToolTipTitle = "Do not care";
+            ttDontCare.ReshowDelay = 10;
+            ttDontCare.InitialDelay = 10;
+            ttDontCare.ShowAlways = true;
 
             // The room setup calls below set each room's working path to the application folder.
             Global.m_Log.AddToLog("Set Environment", false);
@@ -1554,7 +1554,7 @@ namespace Scanner
             tp5.InitialDelay = 500;
             tp5.ReshowDelay = 300;
             tp5.ShowAlways = true;
-            tp5.SetToolTip(button4, "Edit Settings\n");
+            tp5.SetToolTip(pbSettings, "Edit Settings\n");
 
             ToolTip tp6 = new ToolTip();
             tp6.AutoPopDelay = 30000;

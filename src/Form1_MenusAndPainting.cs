@@ -31,7 +31,7 @@ namespace Scanner
         private void setSelectedBuddies(bool set)
         {
             int iInx;
-            Player bla;
+            Player player;
             DataGridViewSelectedRowCollection selectedRows = dgvAllPlayers.SelectedRows;
 
             // The selected-row collection is held as the lock object for the whole loop.
@@ -41,8 +41,8 @@ namespace Scanner
                 for (iInx = 0; iInx < dgvAllPlayers.SelectedRows.Count; iInx++)
                     if (dgvAllPlayers.SelectedRows[iInx].Visible == true)
                     {
-                        bla = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
-                        bla.Buddy = set;
+                        player = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
+                        player.Buddy = set;
                     }
             }
             finally
@@ -61,7 +61,7 @@ namespace Scanner
         private void setSelectedFriends(bool set)
         {
             int iInx;
-            Player vNew;
+            Player player;
             DataGridViewSelectedRowCollection selectedRows = dgvAllPlayers.SelectedRows;
 
             System.Threading.Monitor.Enter(selectedRows);
@@ -70,8 +70,8 @@ namespace Scanner
                 for (iInx = 0; iInx < dgvAllPlayers.SelectedRows.Count; iInx++)
                     if (dgvAllPlayers.SelectedRows[iInx].Visible == true)
                     {
-                        vNew = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
-                        vNew.Friend = set;
+                        player = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
+                        player.Friend = set;
                     }
             }
             finally
@@ -89,7 +89,7 @@ namespace Scanner
         private void setSelectedRegulars(bool set)
         {
             int iInx;
-            Player vNew;
+            Player player;
             DataGridViewSelectedRowCollection selectedRows = dgvAllPlayers.SelectedRows;
             System.Threading.Monitor.Enter(selectedRows);
             try
@@ -97,8 +97,8 @@ namespace Scanner
                 for (iInx = 0; iInx < dgvAllPlayers.SelectedRows.Count; iInx++)
                     if (dgvAllPlayers.SelectedRows[iInx].Visible == true)
                     {
-                        vNew = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
-                        vNew.Regular = set;
+                        player = (Player)dgvAllPlayers.SelectedRows[iInx].DataBoundItem;
+                        player.Regular = set;
                     }
             }
             finally
@@ -295,7 +295,7 @@ namespace Scanner
         //******************** Setup **************************************
 
 
-        private void comboBox1_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+        private void comboGame_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
             // Any index other than 1 or 2, including -1 for no selection, is stored as 0.
             if (comboGame.SelectedIndex == 1)
@@ -682,7 +682,7 @@ namespace Scanner
         }
 
 
-        private void button7_Click(System.Object sender, System.EventArgs e)
+        private void pbAddProfile_Click(System.Object sender, System.EventArgs e)
         {
 
             ScanProfile tmp = new ScanProfile("");
@@ -872,7 +872,7 @@ namespace Scanner
         }
 
 
-        private void checkBox1_CheckedChanged(System.Object sender, System.EventArgs e)
+        private void cbWizzardFilter_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             // The setting is saved before the field changes and the filter is applied again.
             Global.WriteMyBoolSetting("cbWizzardFilter", cbWizzardFilter.Checked);
@@ -942,19 +942,19 @@ namespace Scanner
 
 
 
-        private void pictureBox2_MouseEnter(System.Object sender, System.EventArgs e)
+        private void picExclude_MouseEnter(System.Object sender, System.EventArgs e)
         {
-            tt2.Show("Table is not allowed to meet that condition", pictureBox2);
+            ttExclude.Show("Table is not allowed to meet that condition", picExclude);
         }
 
-        private void pictureBox3_MouseEnter(System.Object sender, System.EventArgs e)
+        private void picDontCare_MouseEnter(System.Object sender, System.EventArgs e)
         {
-            tt3.Show("Table may or may not meet that condition", pictureBox3);
+            ttDontCare.Show("Table may or may not meet that condition", picDontCare);
         }
 
-        private void pictureBox1_MouseEnter(System.Object sender, System.EventArgs e)
+        private void picInclude_MouseEnter(System.Object sender, System.EventArgs e)
         {
-            tt1.Show("Table must meet that condition", pictureBox1);
+            ttInclude.Show("Table must meet that condition", picInclude);
         }
 
 

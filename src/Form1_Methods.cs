@@ -331,7 +331,7 @@ namespace Scanner
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void pbRunScan_Click(object sender, EventArgs e)
         {
             RunScan();
         }

@@ -404,16 +404,16 @@ namespace Scanner
                     }
                     try
                     {
-                        string foo = Encoding.UTF8.GetString(Convert.FromBase64String(scan(hemServ, sp.Stakes.Split('-'), pg, sp)));
-                        if (foo.StartsWith("!"))
+                        string reply = Encoding.UTF8.GetString(Convert.FromBase64String(scan(hemServ, sp.Stakes.Split('-'), pg, sp)));
+                        if (reply.StartsWith("!"))
                         {
-                            MessageBox.Show(foo.Substring(1));
+                            MessageBox.Show(reply.Substring(1));
                             return;
                         }
-                        if (foo.StartsWith("?"))
+                        if (reply.StartsWith("?"))
                         {
-                            DialogResult foo3 = MessageBox.Show(foo.Substring(1), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                            if (foo3 == System.Windows.Forms.DialogResult.Yes)
+                            DialogResult answer = MessageBox.Show(reply.Substring(1), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                            if (answer == System.Windows.Forms.DialogResult.Yes)
                             {
                                 serverSide = false;
                                 Global.WriteMyBoolSetting(setting, false);
@@ -421,7 +421,7 @@ namespace Scanner
                             return;
                         }
 
-                        string[] tables = foo.Split('\t');
+                        string[] tables = reply.Split('\t');
                         if (tables.Length > 1)
                         {
                             for (int l = 0; l < tables.Length; l++)
@@ -458,14 +458,14 @@ namespace Scanner
                         {
                             // m_ISSwitch 0 asks, 1 always switches to client-side scanning, any
                             // other value never does.
-                            DialogResult foo3;
+                            DialogResult answer;
                             if (Global.m_stProfile.m_ISSwitch == 0)
-                                foo3 = MessageBoxEx.Show("Could not find any tables that meet your criteria.\nThe selected game, stake or structure is probably not supported by a server-side-scan yet.\nDo you want to switch to client-side-scanning instead?", "Sorry, no tables found", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, 30000);
+                                answer = MessageBoxEx.Show("Could not find any tables that meet your criteria.\nThe selected game, stake or structure is probably not supported by a server-side-scan yet.\nDo you want to switch to client-side-scanning instead?", "Sorry, no tables found", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, 30000);
                             else if (Global.m_stProfile.m_ISSwitch == 1)
-                                foo3 = System.Windows.Forms.DialogResult.Yes;
+                                answer = System.Windows.Forms.DialogResult.Yes;
                             else
-                                foo3 = System.Windows.Forms.DialogResult.No;
-                            if (foo3 == System.Windows.Forms.DialogResult.Yes)
+                                answer = System.Windows.Forms.DialogResult.No;
+                            if (answer == System.Windows.Forms.DialogResult.Yes)
                             {
                                 serverSide = false;
                                 Global.WriteMyBoolSetting(setting, false);

@@ -324,27 +324,27 @@ namespace Scanner
                                 pg = PokerGame.Omahahilo;
                         }
                         string[] stakes = sp.Stakes.Split('-');
-                        string foo;
+                        string reply;
                         try
                         {
-                            foo = hemServ.ScanAbsV5("dbpass", stakes, pg == PokerGame.Holdem, pg == PokerGame.Omahahilo, pg == PokerGame.Omahahi, sp.PL, sp.NL, sp.FL, sp.Headsup, sp.Shorthanded, sp.Fullring, sp.Ante, sp.Cap, sp.Shallow, sp.Jackpot, sp.Deep, sp.Speed, sp.Default, true, m_User, sp.USD, sp.EURO, sp.GBP);
+                            reply = hemServ.ScanAbsV5("dbpass", stakes, pg == PokerGame.Holdem, pg == PokerGame.Omahahilo, pg == PokerGame.Omahahi, sp.PL, sp.NL, sp.FL, sp.Headsup, sp.Shorthanded, sp.Fullring, sp.Ante, sp.Cap, sp.Shallow, sp.Jackpot, sp.Deep, sp.Speed, sp.Default, true, m_User, sp.USD, sp.EURO, sp.GBP);
                             // The reply is Base64-encoded UTF-8 text. Malformed Base64 throws, is
                             // logged, and moves on to the next profile.
-                            byte[] foo2 = Convert.FromBase64String(foo);
-                            foo = Encoding.UTF8.GetString(foo2);
+                            byte[] replyBytes = Convert.FromBase64String(reply);
+                            reply = Encoding.UTF8.GetString(replyBytes);
                             // A reply starting with '!' carries a message to show. The return then
                             // ends the whole worker, so any remaining profiles are not requested.
-                            if (foo.StartsWith("!"))
+                            if (reply.StartsWith("!"))
                             {
-                                MessageBox.Show(foo.Substring(1));
+                                MessageBox.Show(reply.Substring(1));
                                 return;
                             }
                             // A reply starting with '?' carries a question. Yes turns server-side
                             // scanning off and saves that choice for later runs.
-                            if (foo.StartsWith("?"))
+                            if (reply.StartsWith("?"))
                             {
-                                DialogResult foo3 = MessageBox.Show(foo.Substring(1), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-                                if (foo3 == System.Windows.Forms.DialogResult.Yes)
+                                DialogResult answer = MessageBox.Show(reply.Substring(1), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+                                if (answer == System.Windows.Forms.DialogResult.Yes)
                                 {
                                     Global.m_stProfile.m_CERServerSide = false;
                                     Global.WriteMyBoolSetting("ST_CERSERVER", false);
@@ -355,7 +355,7 @@ namespace Scanner
                             // Records are separated by tabs and fields within a record by
                             // newlines. Fewer than two records, which includes an empty reply, is
                             // handled as no tables found.
-                            string[] tables = foo.Split('\t');
+                            string[] tables = reply.Split('\t');
                             if (tables.Length > 1)
                             {
                                 for (int l = 0; l < tables.Length; l++)
@@ -408,17 +408,17 @@ namespace Scanner
                             }
                             else
                             {
-                                DialogResult foo3;
+                                DialogResult answer;
                                 // m_ISSwitch set to 0 asks each time, 1 always switches to
                                 // client-side scanning, and any other value never does. Yes turns
                                 // off server-side scanning and saves it.
                                 if (Global.m_stProfile.m_ISSwitch == 0)
-                                    foo3 = MessageBoxEx.Show("Could not find any tables that meet your criteria.\nThe selected game, stake or structure is probably not supported by a server-side-scan yet.\nDo you want to switch to client-side-scanning instead?", "Sorry, no tables found", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, 30000);
+                                    answer = MessageBoxEx.Show("Could not find any tables that meet your criteria.\nThe selected game, stake or structure is probably not supported by a server-side-scan yet.\nDo you want to switch to client-side-scanning instead?", "Sorry, no tables found", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, 30000);
                                 else if (Global.m_stProfile.m_ISSwitch == 1)
-                                    foo3 = System.Windows.Forms.DialogResult.Yes;
+                                    answer = System.Windows.Forms.DialogResult.Yes;
                                 else
-                                    foo3 = System.Windows.Forms.DialogResult.No;
-                                if (foo3 == System.Windows.Forms.DialogResult.Yes)
+                                    answer = System.Windows.Forms.DialogResult.No;
+                                if (answer == System.Windows.Forms.DialogResult.Yes)
                                 {
                                     Global.m_stProfile.m_CERServerSide = false;
                                     Global.WriteMyBoolSetting("ST_CERSERVER", false);

@@ -412,7 +412,7 @@ namespace Scanner.Tests
                         if (d.DialogResult != DialogResult.OK)
                             d.DialogResult = DialogResult.Cancel;
                     }, DialogResult.None);
-                    Ui.Call(Ui.Scanner, "button7_Click", null, null);
+                    Ui.Call(Ui.Scanner, "pbAddProfile_Click", null, null);
                 });
                 Assert.Contains("Please enter a valid name", warning);
                 ScanProfile added = Ui.Get(() => Of<SortableBindingList<ScanProfile>>(Ui.Scanner, "g_ScanProfile").Single(x => x.Name == "DlgBodog"));

@@ -232,7 +232,7 @@ namespace Scanner.Tests
                 Ui.Run(() =>
                 {
                     Ui.Answer<Form>(d => text = Ui.TextOf(d), DialogResult.OK);
-                    Ui.Field<Button>(Ui.Scanner, "button1").PerformClick();
+                    Ui.Field<Button>(Ui.Scanner, "pbRunScan").PerformClick();
                 });
                 WaitForScan();
                 Assert.Contains("Can't connect to PostgreSQL", File.ReadAllText(Path.Combine(Ui.AppPath, "FishFinder.txt")));
