@@ -356,7 +356,7 @@ namespace Scanner
             this.dfriend.TabIndex = 19;
             this.dfriend.Text = "Friend";
             this.dfriend.UseVisualStyleBackColor = true;
-            this.dfriend.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.dfriend.CheckedChanged += new System.EventHandler(this.dfriend_CheckedChanged);
             // 
             // close
             // 

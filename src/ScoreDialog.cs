@@ -544,8 +544,8 @@ namespace Scanner
 
             // Both paint handlers depend on the doubled header height set above. The upper half of
             // each header is left for Paint to fill.
-            dgvRules.CellPainting += new DataGridViewCellPaintingEventHandler(dataGridView1_CellPainting);
-            dgvRules.Paint += new PaintEventHandler(dataGridView1_Paint);            
+            dgvRules.CellPainting += new DataGridViewCellPaintingEventHandler(dgvRules_CellPainting);
+            dgvRules.Paint += new PaintEventHandler(dgvRules_Paint);            
 
             // Rules stays null until CreateNewProfile creates it and binds it to the grid.
             // Anything that touches Rules in Load has to come after this call. It clears
@@ -667,7 +667,7 @@ namespace Scanner
             Global.WriteMyBoolSetting("SD_REGULAR", dregular.Checked);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void dfriend_CheckedChanged(object sender, EventArgs e)
         {
             dgvRules.Columns[40].Visible = dfriend.Checked;
             dgvRules.Columns[41].Visible = dfriend.Checked;
@@ -848,7 +848,7 @@ namespace Scanner
         /// painted. The captions array order must follow the column order: 11 triples starting at
         /// 3, then 3 pairs starting at 36.
         /// </summary>
-        private void dataGridView1_Paint(Object sender, PaintEventArgs e)
+        private void dgvRules_Paint(Object sender, PaintEventArgs e)
         {
             String[] captions = { "Hands", "VPIP", "PFR", "Stack", "BB/100", "3Bet", "AF", "WHWSF", "WTSD", "WSD", "#Tables", "Buddy", "Regular", "Friend", "", "", "" };
             int index = 0;
@@ -901,12 +901,12 @@ namespace Scanner
         /// Image 0 is the tick and image 1 is the minus, as named in the designer. Setting
         /// e.Handled stops the grid from drawing its own header text or check box over this.
         /// </summary>
-        private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void dgvRules_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex == -1 && e.ColumnIndex > -1)
             {
                 // For ordinary headers, the column's own text is drawn only into the lower half,
-                // because the upper half belongs to the group caption that dataGridView1_Paint
+                // because the upper half belongs to the group caption that dgvRules_Paint
                 // draws afterwards.
                 if (e.ColumnIndex != 3 &&
                     e.ColumnIndex != 6 &&

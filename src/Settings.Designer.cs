@@ -145,12 +145,12 @@ namespace Scanner
             this.flowLayoutPanel22 = new System.Windows.Forms.FlowLayoutPanel();
             this.rbPOpen = new System.Windows.Forms.RadioButton();
             this.rbPJoin = new System.Windows.Forms.RadioButton();
-            this.radioButton25 = new System.Windows.Forms.RadioButton();
+            this.rbPNothing = new System.Windows.Forms.RadioButton();
             this.groupBox14 = new System.Windows.Forms.GroupBox();
             this.flowLayoutPanel20 = new System.Windows.Forms.FlowLayoutPanel();
             this.rbOpen = new System.Windows.Forms.RadioButton();
             this.rbJoin = new System.Windows.Forms.RadioButton();
-            this.radioButton22 = new System.Windows.Forms.RadioButton();
+            this.rbNothing = new System.Windows.Forms.RadioButton();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.cbJingle = new System.Windows.Forms.CheckBox();
@@ -222,7 +222,7 @@ namespace Scanner
             this.label62 = new System.Windows.Forms.Label();
             this.groupBox23 = new System.Windows.Forms.GroupBox();
             this.label60 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
+            this.pbResetHooks = new System.Windows.Forms.Button();
             this.pbCancel = new System.Windows.Forms.Button();
             this.pbSave = new System.Windows.Forms.Button();
             this.tableLayoutPanel1.SuspendLayout();
@@ -1415,7 +1415,7 @@ namespace Scanner
             this.pbResetAppearance.TabIndex = 13;
             this.pbResetAppearance.Text = "Reset grids";
             this.pbResetAppearance.UseVisualStyleBackColor = true;
-            this.pbResetAppearance.Click += new System.EventHandler(this.button2_Click);
+            this.pbResetAppearance.Click += new System.EventHandler(this.pbResetAppearance_Click);
             // 
             // groupBox19
             // 
@@ -1737,7 +1737,7 @@ namespace Scanner
             // 
             this.flowLayoutPanel22.Controls.Add(this.rbPOpen);
             this.flowLayoutPanel22.Controls.Add(this.rbPJoin);
-            this.flowLayoutPanel22.Controls.Add(this.radioButton25);
+            this.flowLayoutPanel22.Controls.Add(this.rbPNothing);
             this.flowLayoutPanel22.AutoSize = true;
             this.flowLayoutPanel22.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.flowLayoutPanel22.Location = new System.Drawing.Point(6, 19);
@@ -1764,15 +1764,15 @@ namespace Scanner
             this.rbPJoin.Text = "Join the table";
             this.rbPJoin.UseVisualStyleBackColor = true;
             // 
-            // radioButton25
+            // rbPNothing
             // 
-            this.radioButton25.AutoSize = true;
-            this.radioButton25.Checked = true;
-            this.radioButton25.Name = "radioButton25";
-            this.radioButton25.TabIndex = 2;
-            this.radioButton25.TabStop = true;
-            this.radioButton25.Text = "Do nothing";
-            this.radioButton25.UseVisualStyleBackColor = true;
+            this.rbPNothing.AutoSize = true;
+            this.rbPNothing.Checked = true;
+            this.rbPNothing.Name = "rbPNothing";
+            this.rbPNothing.TabIndex = 2;
+            this.rbPNothing.TabStop = true;
+            this.rbPNothing.Text = "Do nothing";
+            this.rbPNothing.UseVisualStyleBackColor = true;
             // 
             // groupBox14
             // 
@@ -1789,7 +1789,7 @@ namespace Scanner
             // 
             this.flowLayoutPanel20.Controls.Add(this.rbOpen);
             this.flowLayoutPanel20.Controls.Add(this.rbJoin);
-            this.flowLayoutPanel20.Controls.Add(this.radioButton22);
+            this.flowLayoutPanel20.Controls.Add(this.rbNothing);
             this.flowLayoutPanel20.AutoSize = true;
             this.flowLayoutPanel20.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.flowLayoutPanel20.Location = new System.Drawing.Point(6, 19);
@@ -1816,15 +1816,15 @@ namespace Scanner
             this.rbJoin.Text = "Join the table";
             this.rbJoin.UseVisualStyleBackColor = true;
             // 
-            // radioButton22
+            // rbNothing
             // 
-            this.radioButton22.AutoSize = true;
-            this.radioButton22.Checked = true;
-            this.radioButton22.Name = "radioButton22";
-            this.radioButton22.TabIndex = 2;
-            this.radioButton22.TabStop = true;
-            this.radioButton22.Text = "Do nothing";
-            this.radioButton22.UseVisualStyleBackColor = true;
+            this.rbNothing.AutoSize = true;
+            this.rbNothing.Checked = true;
+            this.rbNothing.Name = "rbNothing";
+            this.rbNothing.TabIndex = 2;
+            this.rbNothing.TabStop = true;
+            this.rbNothing.Text = "Do nothing";
+            this.rbNothing.UseVisualStyleBackColor = true;
             // 
             // groupBox5
             // 
@@ -2577,7 +2577,7 @@ namespace Scanner
             // groupBox23
             // 
             this.groupBox23.Controls.Add(this.label60);
-            this.groupBox23.Controls.Add(this.button2);
+            this.groupBox23.Controls.Add(this.pbResetHooks);
             this.groupBox23.AutoSize = true;
             this.groupBox23.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.groupBox23.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2594,15 +2594,15 @@ namespace Scanner
             this.label60.TabIndex = 0;
             this.label60.Text = "Remove the hook assemblies from the GAC (restart afterwards):";
             // 
-            // button2
+            // pbResetHooks
             // 
-            this.button2.AutoSize = true;
-            this.button2.Location = new System.Drawing.Point(6, 40);
-            this.button2.Name = "button2";
-            this.button2.TabIndex = 1;
-            this.button2.Text = "Reset";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click_1);
+            this.pbResetHooks.AutoSize = true;
+            this.pbResetHooks.Location = new System.Drawing.Point(6, 40);
+            this.pbResetHooks.Name = "pbResetHooks";
+            this.pbResetHooks.TabIndex = 1;
+            this.pbResetHooks.Text = "Reset";
+            this.pbResetHooks.UseVisualStyleBackColor = true;
+            this.pbResetHooks.Click += new System.EventHandler(this.pbResetHooks_Click);
             // 
             // pbCancel
             // 

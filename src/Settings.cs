@@ -110,12 +110,12 @@ namespace Scanner
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel22;
 		private System.Windows.Forms.RadioButton rbPJoin;
 		private System.Windows.Forms.RadioButton rbPOpen;
-		private System.Windows.Forms.RadioButton radioButton25;
+		private System.Windows.Forms.RadioButton rbPNothing;
 		private System.Windows.Forms.GroupBox groupBox14;
 		private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel20;
 		private System.Windows.Forms.RadioButton rbJoin;
 		private System.Windows.Forms.RadioButton rbOpen;
-		private System.Windows.Forms.RadioButton radioButton22;
+		private System.Windows.Forms.RadioButton rbNothing;
 		private System.Windows.Forms.GroupBox groupBox5;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
 		private System.Windows.Forms.CheckBox cbJingle;
@@ -238,7 +238,7 @@ namespace Scanner
         private System.Windows.Forms.Label label59;
         private System.Windows.Forms.GroupBox groupBox23;
         private System.Windows.Forms.Label label60;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button pbResetHooks;
         private System.Windows.Forms.GroupBox groupBox24;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel31;
         private System.Windows.Forms.Label label61;
@@ -626,7 +626,7 @@ namespace Scanner
         /// settings. Like a colour pick, it takes effect only if the dialog is then closed with OK.
         /// Index 1 requires the size list to have at least two items.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void pbResetAppearance_Click(object sender, EventArgs e)
         {
             pbFontColor.BackColor = System.Drawing.Color.Black;
             pbColor.BackColor = System.Drawing.Color.White;

@@ -70,7 +70,7 @@ namespace Scanner
         /// assembly that is already absent counts as removed. Any other failure shows the error and
         /// stops, so assemblies later in the order stay installed.
         /// </summary>
-        private void button2_Click_1(object sender, EventArgs e)
+        private void pbResetHooks_Click(object sender, EventArgs e)
         {
             GACInstaller installer = new GACInstaller();
             try

@@ -1266,7 +1266,7 @@ namespace Scanner
         /// The wording follows the choice, so the label reads "Tables must meet All conditions" or
         /// "Tables must meet Any condition".
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboConcat_SelectedIndexChanged(object sender, EventArgs e)
         {
             UpdateResult();
             if (comboConcat.SelectedIndex == 0)
@@ -2749,7 +2749,7 @@ namespace Scanner
             this.comboConcat.Name = "comboConcat";
             this.comboConcat.Size = new System.Drawing.Size(37, 21);
             this.comboConcat.TabIndex = 73;
-            this.comboConcat.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboConcat.SelectedIndexChanged += new System.EventHandler(this.comboConcat_SelectedIndexChanged);
             // 
             // label21
             // 

@@ -621,7 +621,7 @@ namespace Scanner.Tests
                 Ui.Answer<Settings>(s =>
                 {
                     Answer(IsMessageBox, m => message = Ui.TextOf(m), DialogResult.OK);
-                    Click(Of<Button>(s, "button2"));
+                    Click(Of<Button>(s, "pbResetHooks"));
                 }, DialogResult.Cancel);
                 Ui.Call(Ui.Scanner, "pbCustom_Click", null, null);
             });
