@@ -31,7 +31,7 @@ namespace Scanner
             int pvParam = 0;
             // For the set action the new state goes in uiParam. The last argument 1 also writes
             // the change to the user profile, so it lasts past this session.
-            SystemParametersInfo(SPI_SETFONTSMOOTHING, 0, ref pvParam, 1);
+            SystemParametersInfo(SPI_SETFONTSMOOTHING, 0, ref pvParam, SPIF_UPDATEINIFILE);
         }
         /// <summary>
         /// Enables Windows Font Smoothing
@@ -39,7 +39,7 @@ namespace Scanner
         private void EnableFontSmoothing()
         {
             int pvParam = 0;
-            SystemParametersInfo(SPI_SETFONTSMOOTHING, 1, ref pvParam, 1);
+            SystemParametersInfo(SPI_SETFONTSMOOTHING, 1, ref pvParam, SPIF_UPDATEINIFILE);
         }
     }
 }

@@ -27,38 +27,38 @@ namespace Scanner
         /// </summary>
         private void setTablesDisplay()
         {
-            dgvTables.Columns[3].Visible = Global.m_TDisplayProfile.m_bPokerRoom;
-            dgvTables.Columns[4].Visible = Global.m_TDisplayProfile.m_bTableName;
-            dgvTables.Columns[5].Visible = Global.m_TDisplayProfile.m_bCap;
-            dgvTables.Columns[6].Visible = Global.m_TDisplayProfile.m_bDeep;
-            dgvTables.Columns[7].Visible = Global.m_TDisplayProfile.m_bJackpot;
-            dgvTables.Columns[8].Visible = Global.m_TDisplayProfile.m_bSpeed;
-            dgvTables.Columns[9].Visible = Global.m_TDisplayProfile.m_bAnte;
-            dgvTables.Columns[12].Visible = Global.m_TDisplayProfile.m_bStruct;
-            dgvTables.Columns[13].Visible = Global.m_TDisplayProfile.m_bStake;
-            dgvTables.Columns[10].Visible = Global.m_TDisplayProfile.m_bRating;
-            dgvTables.Columns[11].Visible = Global.m_TDisplayProfile.m_bScore;
-            dgvTables.Columns[14].Visible = Global.m_TDisplayProfile.m_bPlayers;
-            dgvTables.Columns[15].Visible = Global.m_TDisplayProfile.m_bWaitlist;
-            dgvTables.Columns[16].Visible = Global.m_TDisplayProfile.m_bReads;
-            dgvTables.Columns[17].Visible = Global.m_TDisplayProfile.m_bAvgPot;
-            dgvTables.Columns[18].Visible = Global.m_TDisplayProfile.m_bAvgVPIP;
-            dgvTables.Columns[19].Visible = Global.m_TDisplayProfile.m_bMaxVPIP;
-            dgvTables.Columns[20].Visible = Global.m_TDisplayProfile.m_bHighVPIP;
-            dgvTables.Columns[21].Visible = Global.m_TDisplayProfile.m_bAvgPFR;
-            dgvTables.Columns[22].Visible = Global.m_TDisplayProfile.m_bShortstacks;
-            dgvTables.Columns[23].Visible = Global.m_TDisplayProfile.m_bAvg3Bet;
-            dgvTables.Columns[24].Visible = Global.m_TDisplayProfile.m_bAvgAF;
-            dgvTables.Columns[25].Visible = Global.m_TDisplayProfile.m_bAvgWHWSF;
-            dgvTables.Columns[26].Visible = Global.m_TDisplayProfile.m_bAvgWSD;
-            dgvTables.Columns[27].Visible = Global.m_TDisplayProfile.m_bBuddies;
-            dgvTables.Columns[28].Visible = Global.m_TDisplayProfile.m_bRegulars;
-            dgvTables.Columns[29].Visible = Global.m_TDisplayProfile.m_bFriends;
-            dgvTables.Columns[30].Visible = Global.m_TDisplayProfile.m_bLoser;
-            dgvTables.Columns[31].Visible = Global.m_TDisplayProfile.m_bPFlop;
-            dgvTables.Columns[0].Visible = Global.m_TDisplayProfile.m_bOpen;
-            dgvTables.Columns[1].Visible = Global.m_TDisplayProfile.m_bJoin;
-            dgvTables.Columns[32].Visible = Global.m_TDisplayProfile.m_bCurrency;
+            dgvTables.Columns[(int)TColumn.Site].Visible = Global.m_TDisplayProfile.m_bPokerRoom;
+            dgvTables.Columns[(int)TColumn.Name].Visible = Global.m_TDisplayProfile.m_bTableName;
+            dgvTables.Columns[(int)TColumn.TTCap].Visible = Global.m_TDisplayProfile.m_bCap;
+            dgvTables.Columns[(int)TColumn.TTDeep].Visible = Global.m_TDisplayProfile.m_bDeep;
+            dgvTables.Columns[(int)TColumn.TTJackpot].Visible = Global.m_TDisplayProfile.m_bJackpot;
+            dgvTables.Columns[(int)TColumn.TTSpeed].Visible = Global.m_TDisplayProfile.m_bSpeed;
+            dgvTables.Columns[(int)TColumn.TTAnte].Visible = Global.m_TDisplayProfile.m_bAnte;
+            dgvTables.Columns[(int)TColumn.Struct].Visible = Global.m_TDisplayProfile.m_bStruct;
+            dgvTables.Columns[(int)TColumn.Stake].Visible = Global.m_TDisplayProfile.m_bStake;
+            dgvTables.Columns[(int)TColumn.Rating].Visible = Global.m_TDisplayProfile.m_bRating;
+            dgvTables.Columns[(int)TColumn.Score].Visible = Global.m_TDisplayProfile.m_bScore;
+            dgvTables.Columns[(int)TColumn.Players].Visible = Global.m_TDisplayProfile.m_bPlayers;
+            dgvTables.Columns[(int)TColumn.Waitlist].Visible = Global.m_TDisplayProfile.m_bWaitlist;
+            dgvTables.Columns[(int)TColumn.Reads].Visible = Global.m_TDisplayProfile.m_bReads;
+            dgvTables.Columns[(int)TColumn.AvgPot].Visible = Global.m_TDisplayProfile.m_bAvgPot;
+            dgvTables.Columns[(int)TColumn.AvgVPIP].Visible = Global.m_TDisplayProfile.m_bAvgVPIP;
+            dgvTables.Columns[(int)TColumn.MaxVPIP].Visible = Global.m_TDisplayProfile.m_bMaxVPIP;
+            dgvTables.Columns[(int)TColumn.HighVPIP].Visible = Global.m_TDisplayProfile.m_bHighVPIP;
+            dgvTables.Columns[(int)TColumn.AvgPFR].Visible = Global.m_TDisplayProfile.m_bAvgPFR;
+            dgvTables.Columns[(int)TColumn.Shortstacks].Visible = Global.m_TDisplayProfile.m_bShortstacks;
+            dgvTables.Columns[(int)TColumn.Avg3Bet].Visible = Global.m_TDisplayProfile.m_bAvg3Bet;
+            dgvTables.Columns[(int)TColumn.AvgAF].Visible = Global.m_TDisplayProfile.m_bAvgAF;
+            dgvTables.Columns[(int)TColumn.AvgWHWSF].Visible = Global.m_TDisplayProfile.m_bAvgWHWSF;
+            dgvTables.Columns[(int)TColumn.AvgWSD].Visible = Global.m_TDisplayProfile.m_bAvgWSD;
+            dgvTables.Columns[(int)TColumn.Buddies].Visible = Global.m_TDisplayProfile.m_bBuddies;
+            dgvTables.Columns[(int)TColumn.Regulars].Visible = Global.m_TDisplayProfile.m_bRegulars;
+            dgvTables.Columns[(int)TColumn.Friends].Visible = Global.m_TDisplayProfile.m_bFriends;
+            dgvTables.Columns[(int)TColumn.Loser].Visible = Global.m_TDisplayProfile.m_bLoser;
+            dgvTables.Columns[(int)TColumn.PFlop].Visible = Global.m_TDisplayProfile.m_bPFlop;
+            dgvTables.Columns[(int)TColumn.Open].Visible = Global.m_TDisplayProfile.m_bOpen;
+            dgvTables.Columns[(int)TColumn.Join].Visible = Global.m_TDisplayProfile.m_bJoin;
+            dgvTables.Columns[(int)TColumn.Currency].Visible = Global.m_TDisplayProfile.m_bCurrency;
         }
 
         /// <summary>
@@ -67,27 +67,27 @@ namespace Scanner
         /// </summary>
         private void setPlayerDisplay()
         {
-            dgvPlayers.Columns[0].Visible = Global.m_PDisplayProfile.m_bName;
-            dgvPlayers.Columns[2].Visible = Global.m_PDisplayProfile.m_bRating;
-            dgvPlayers.Columns[3].Visible = Global.m_PDisplayProfile.m_bScore;
-            dgvPlayers.Columns[4].Visible = Global.m_PDisplayProfile.m_bTCount;
-            dgvPlayers.Columns[1].Visible = Global.m_PDisplayProfile.m_bSeat;
-            dgvPlayers.Columns[5].Visible = Global.m_PDisplayProfile.m_bStack;
-            dgvPlayers.Columns[6].Visible = Global.m_PDisplayProfile.m_bHands;
-            dgvPlayers.Columns[7].Visible = Global.m_PDisplayProfile.m_bWon;
-            dgvPlayers.Columns[8].Visible = Global.m_PDisplayProfile.m_bVPIP;
-            dgvPlayers.Columns[9].Visible = Global.m_PDisplayProfile.m_bPFR;
-            dgvPlayers.Columns[10].Visible = Global.m_PDisplayProfile.m_b3Bet;
-            dgvPlayers.Columns[11].Visible = Global.m_PDisplayProfile.m_bAF;
-            dgvPlayers.Columns[12].Visible = Global.m_PDisplayProfile.m_bWHWSF;
-            dgvPlayers.Columns[13].Visible = Global.m_PDisplayProfile.m_bWSD;
-            dgvPlayers.Columns[14].Visible = Global.m_PDisplayProfile.m_bWTSD;
-            dgvPlayers.Columns[15].Visible = Global.m_PDisplayProfile.m_bBB100;
-            dgvPlayers.Columns[16].Visible = Global.m_PDisplayProfile.m_bBuddy;
-            dgvPlayers.Columns[17].Visible = Global.m_PDisplayProfile.m_bRegular;
-            dgvPlayers.Columns[18].Visible = Global.m_PDisplayProfile.m_bFriend;
-            dgvPlayers.Columns[19].Visible = Global.m_PDisplayProfile.m_bColdCall;
-            dgvPlayers.Columns[20].Visible = Global.m_PDisplayProfile.m_bFoldToFlopCBet;
+            dgvPlayers.Columns[(int)PColumn.Name].Visible = Global.m_PDisplayProfile.m_bName;
+            dgvPlayers.Columns[(int)PColumn.Rating].Visible = Global.m_PDisplayProfile.m_bRating;
+            dgvPlayers.Columns[(int)PColumn.Score].Visible = Global.m_PDisplayProfile.m_bScore;
+            dgvPlayers.Columns[(int)PColumn.TCount].Visible = Global.m_PDisplayProfile.m_bTCount;
+            dgvPlayers.Columns[(int)PColumn.Seat].Visible = Global.m_PDisplayProfile.m_bSeat;
+            dgvPlayers.Columns[(int)PColumn.Stack].Visible = Global.m_PDisplayProfile.m_bStack;
+            dgvPlayers.Columns[(int)PColumn.Hands].Visible = Global.m_PDisplayProfile.m_bHands;
+            dgvPlayers.Columns[(int)PColumn.Won].Visible = Global.m_PDisplayProfile.m_bWon;
+            dgvPlayers.Columns[(int)PColumn.VPIP].Visible = Global.m_PDisplayProfile.m_bVPIP;
+            dgvPlayers.Columns[(int)PColumn.PFR].Visible = Global.m_PDisplayProfile.m_bPFR;
+            dgvPlayers.Columns[(int)PColumn.TBet].Visible = Global.m_PDisplayProfile.m_b3Bet;
+            dgvPlayers.Columns[(int)PColumn.AF].Visible = Global.m_PDisplayProfile.m_bAF;
+            dgvPlayers.Columns[(int)PColumn.WHWSF].Visible = Global.m_PDisplayProfile.m_bWHWSF;
+            dgvPlayers.Columns[(int)PColumn.WSD].Visible = Global.m_PDisplayProfile.m_bWSD;
+            dgvPlayers.Columns[(int)PColumn.WTSD].Visible = Global.m_PDisplayProfile.m_bWTSD;
+            dgvPlayers.Columns[(int)PColumn.BB100].Visible = Global.m_PDisplayProfile.m_bBB100;
+            dgvPlayers.Columns[(int)PColumn.Buddy].Visible = Global.m_PDisplayProfile.m_bBuddy;
+            dgvPlayers.Columns[(int)PColumn.Regular].Visible = Global.m_PDisplayProfile.m_bRegular;
+            dgvPlayers.Columns[(int)PColumn.Friend].Visible = Global.m_PDisplayProfile.m_bFriend;
+            dgvPlayers.Columns[(int)PColumn.ColdCall].Visible = Global.m_PDisplayProfile.m_bColdCall;
+            dgvPlayers.Columns[(int)PColumn.FoldToFlopCBet].Visible = Global.m_PDisplayProfile.m_bFoldToFlopCBet;
         }
 
         /// <summary>
@@ -96,30 +96,30 @@ namespace Scanner
         /// </summary>
         private void setAllPlayerDisplay()
         {
-            dgvAllPlayers.Columns[0].Visible = Global.m_AllPDisplayProfile.m_bRoom;
-            dgvAllPlayers.Columns[5].Visible = Global.m_AllPDisplayProfile.m_bRating;
-            dgvAllPlayers.Columns[6].Visible = Global.m_AllPDisplayProfile.m_bScore;
-            dgvAllPlayers.Columns[1].Visible = Global.m_AllPDisplayProfile.m_bTablename;
-            dgvAllPlayers.Columns[2].Visible = Global.m_AllPDisplayProfile.m_bStake;
-            dgvAllPlayers.Columns[3].Visible = Global.m_AllPDisplayProfile.m_bName;
-            dgvAllPlayers.Columns[4].Visible = Global.m_AllPDisplayProfile.m_bSeat;
-            dgvAllPlayers.Columns[7].Visible = Global.m_AllPDisplayProfile.m_bStack;
-            dgvAllPlayers.Columns[8].Visible = Global.m_AllPDisplayProfile.m_bHands;
-            dgvAllPlayers.Columns[9].Visible = Global.m_AllPDisplayProfile.m_bWon;
-            dgvAllPlayers.Columns[10].Visible = Global.m_AllPDisplayProfile.m_bVPIP;
-            dgvAllPlayers.Columns[11].Visible = Global.m_AllPDisplayProfile.m_bPFR;
-            dgvAllPlayers.Columns[12].Visible = Global.m_AllPDisplayProfile.m_b3Bet;
-            dgvAllPlayers.Columns[13].Visible = Global.m_AllPDisplayProfile.m_bAF;
-            dgvAllPlayers.Columns[14].Visible = Global.m_AllPDisplayProfile.m_bWHWSF;
-            dgvAllPlayers.Columns[15].Visible = Global.m_AllPDisplayProfile.m_bWSD;
-            dgvAllPlayers.Columns[16].Visible = Global.m_AllPDisplayProfile.m_bWTSD;
-            dgvAllPlayers.Columns[17].Visible = Global.m_AllPDisplayProfile.m_bBB100;
-            dgvAllPlayers.Columns[18].Visible = Global.m_AllPDisplayProfile.m_bBuddy;
-            dgvAllPlayers.Columns[19].Visible = Global.m_AllPDisplayProfile.m_bRegular;
-            dgvAllPlayers.Columns[20].Visible = Global.m_AllPDisplayProfile.m_bFriend;
-            dgvAllPlayers.Columns[21].Visible = Global.m_AllPDisplayProfile.m_bTCount;
-            dgvAllPlayers.Columns[22].Visible = Global.m_AllPDisplayProfile.m_bColdCall;
-            dgvAllPlayers.Columns[23].Visible = Global.m_AllPDisplayProfile.m_bFoldToFlopCBet;
+            dgvAllPlayers.Columns[(int)AllPColumn.Room].Visible = Global.m_AllPDisplayProfile.m_bRoom;
+            dgvAllPlayers.Columns[(int)AllPColumn.Rating].Visible = Global.m_AllPDisplayProfile.m_bRating;
+            dgvAllPlayers.Columns[(int)AllPColumn.Score].Visible = Global.m_AllPDisplayProfile.m_bScore;
+            dgvAllPlayers.Columns[(int)AllPColumn.Table].Visible = Global.m_AllPDisplayProfile.m_bTablename;
+            dgvAllPlayers.Columns[(int)AllPColumn.Stake].Visible = Global.m_AllPDisplayProfile.m_bStake;
+            dgvAllPlayers.Columns[(int)AllPColumn.Name].Visible = Global.m_AllPDisplayProfile.m_bName;
+            dgvAllPlayers.Columns[(int)AllPColumn.Seat].Visible = Global.m_AllPDisplayProfile.m_bSeat;
+            dgvAllPlayers.Columns[(int)AllPColumn.Stack].Visible = Global.m_AllPDisplayProfile.m_bStack;
+            dgvAllPlayers.Columns[(int)AllPColumn.Hands].Visible = Global.m_AllPDisplayProfile.m_bHands;
+            dgvAllPlayers.Columns[(int)AllPColumn.Won].Visible = Global.m_AllPDisplayProfile.m_bWon;
+            dgvAllPlayers.Columns[(int)AllPColumn.VPIP].Visible = Global.m_AllPDisplayProfile.m_bVPIP;
+            dgvAllPlayers.Columns[(int)AllPColumn.PFR].Visible = Global.m_AllPDisplayProfile.m_bPFR;
+            dgvAllPlayers.Columns[(int)AllPColumn.TBet].Visible = Global.m_AllPDisplayProfile.m_b3Bet;
+            dgvAllPlayers.Columns[(int)AllPColumn.AF].Visible = Global.m_AllPDisplayProfile.m_bAF;
+            dgvAllPlayers.Columns[(int)AllPColumn.WHWSF].Visible = Global.m_AllPDisplayProfile.m_bWHWSF;
+            dgvAllPlayers.Columns[(int)AllPColumn.WSD].Visible = Global.m_AllPDisplayProfile.m_bWSD;
+            dgvAllPlayers.Columns[(int)AllPColumn.WTSD].Visible = Global.m_AllPDisplayProfile.m_bWTSD;
+            dgvAllPlayers.Columns[(int)AllPColumn.BB100].Visible = Global.m_AllPDisplayProfile.m_bBB100;
+            dgvAllPlayers.Columns[(int)AllPColumn.Buddy].Visible = Global.m_AllPDisplayProfile.m_bBuddy;
+            dgvAllPlayers.Columns[(int)AllPColumn.Regular].Visible = Global.m_AllPDisplayProfile.m_bRegular;
+            dgvAllPlayers.Columns[(int)AllPColumn.Friend].Visible = Global.m_AllPDisplayProfile.m_bFriend;
+            dgvAllPlayers.Columns[(int)AllPColumn.TCount].Visible = Global.m_AllPDisplayProfile.m_bTCount;
+            dgvAllPlayers.Columns[(int)AllPColumn.ColdCall].Visible = Global.m_AllPDisplayProfile.m_bColdCall;
+            dgvAllPlayers.Columns[(int)AllPColumn.FoldToFlopCBet].Visible = Global.m_AllPDisplayProfile.m_bFoldToFlopCBet;
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Scanner
 
         private void dgvPlayers_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex == 2)
+            if (e.RowIndex >= 0 && e.ColumnIndex == (int)PColumn.Rating)
             {
                 Player p = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
                 EditRating(p);
@@ -290,7 +290,7 @@ namespace Scanner
             if (e.RowIndex >= 0 && e.RowIndex < dgvAllPlayers.Rows.Count)
             {
                 // In this grid the rating is column 5, while in dgvPlayers it is column 2.
-                if (e.ColumnIndex == 5)
+                if (e.ColumnIndex == (int)AllPColumn.Rating)
                 {
                     Player p = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
                     EditRating(p);
@@ -417,7 +417,7 @@ namespace Scanner
                     pp.Buddy = isBuddy;
                 }
             }
-            UpdateMyTables(27);
+            UpdateMyTables((int)TColumn.Buddies);
         }
 
         public void UpdateRegulars(String Name, bool isRegular)
@@ -430,7 +430,7 @@ namespace Scanner
                     pp.Regular = isRegular;
                 }
             }
-            UpdateMyTables(28);
+            UpdateMyTables((int)TColumn.Regulars);
         }
         public void UpdateFriends(String Name, bool isFriend)
         {
@@ -442,7 +442,7 @@ namespace Scanner
                     pp.Friend = isFriend;
                 }
             }
-            UpdateMyTables(29);
+            UpdateMyTables((int)TColumn.Friends);
         }
 
 
@@ -452,19 +452,19 @@ namespace Scanner
             {
                 // Columns 16, 17 and 18 here are buddy, regular and friend. The clicked row is
                 // toggled first, then its new value is spread by name.
-                if (e.ColumnIndex == 16)
+                if (e.ColumnIndex == (int)PColumn.Buddy)
                 {
                     Player p = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Buddy = !p.Buddy;
                     UpdateBuddies(p.Name, p.Buddy);
                 }
-                if (e.ColumnIndex == 17)
+                if (e.ColumnIndex == (int)PColumn.Regular)
                 {
                     Player p = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Regular = !p.Regular;
                     UpdateRegulars(p.Name, p.Regular);
                 }
-                if (e.ColumnIndex == 18)
+                if (e.ColumnIndex == (int)PColumn.Friend)
                 {
                     Player p = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Friend = !p.Friend;
@@ -479,7 +479,7 @@ namespace Scanner
             {
                 // In the all-players grid the buddy, regular and friend marks are columns 18, 19
                 // and 20.
-                if (e.ColumnIndex == 18)
+                if (e.ColumnIndex == (int)AllPColumn.Buddy)
                 {
                     Player p = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Buddy = !p.Buddy;
@@ -491,9 +491,9 @@ namespace Scanner
                             p2.Buddy = p.Buddy;
                         }
                     }
-                    UpdateMyTables(27);
+                    UpdateMyTables((int)TColumn.Buddies);
                 }
-                if (e.ColumnIndex == 19)
+                if (e.ColumnIndex == (int)AllPColumn.Regular)
                 {
                     Player p = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Regular = !p.Regular;
@@ -505,9 +505,9 @@ namespace Scanner
                             p2.Regular = p.Regular;
                         }
                     }
-                    UpdateMyTables(28);
+                    UpdateMyTables((int)TColumn.Regulars);
                 }
-                if (e.ColumnIndex == 20)
+                if (e.ColumnIndex == (int)AllPColumn.Friend)
                 {
                     Player p = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
                     p.Friend = !p.Friend;
@@ -519,7 +519,7 @@ namespace Scanner
                             p2.Friend = p.Friend;
                         }
                     }
-                    UpdateMyTables(29);
+                    UpdateMyTables((int)TColumn.Friends);
                 }
             }
         }

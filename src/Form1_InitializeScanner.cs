@@ -1356,13 +1356,13 @@ namespace Scanner
             }
 
             // restore sortcolumn and sortorder
-            Global.m_TSortedColumn = Global.ReadMySetting("T_SORTEDCOLUMN", 18);
+            Global.m_TSortedColumn = Global.ReadMySetting("T_SORTEDCOLUMN", (int)TColumn.AvgVPIP);
             // The default 8 is VPIP in dgvPlayers: 0 Name, 1 Seat, 2 Rating, 3 Score, 4 #Tables, 5
             // Stack, 6 Hands, 7 $ Won, 8 VPIP.
-            Global.m_PSortedColumn = Global.ReadMySetting("P_SORTEDCOLUMN", 8);
+            Global.m_PSortedColumn = Global.ReadMySetting("P_SORTEDCOLUMN", (int)PColumn.VPIP);
             // The default 10 is VPIP in dgvAllPlayers: 0 Room, 1 Tablename, 2 Stake, 3 Name, 4
             // Seat, 5 Rating, 6 Score, 7 Stack, 8 Hands, 9 $ Won, 10 VPIP.
-            Global.m_AllPSortedColumn = Global.ReadMySetting("ALLP_SORTEDCOLUMN", 10);
+            Global.m_AllPSortedColumn = Global.ReadMySetting("ALLP_SORTEDCOLUMN", (int)AllPColumn.VPIP);
             Global.m_Log.AddToLog("7", false);
             try
             {

@@ -50,7 +50,7 @@ namespace Scanner
                 System.Threading.Monitor.Exit(selectedRows);
             }
             // Refreshes the table view so the changed flag shows at once.
-            UpdateMyTables(27);
+            UpdateMyTables((int)TColumn.Buddies);
 
         }
 
@@ -79,7 +79,7 @@ namespace Scanner
                 System.Threading.Monitor.Exit(selectedRows);
             }
 
-            UpdateMyTables(29);
+            UpdateMyTables((int)TColumn.Friends);
         }
 
 
@@ -106,7 +106,7 @@ namespace Scanner
                 System.Threading.Monitor.Exit(selectedRows);
             }
 
-            UpdateMyTables(28);
+            UpdateMyTables((int)TColumn.Regulars);
         }
 
 
@@ -229,8 +229,7 @@ namespace Scanner
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            int msg = m.Msg;
-            if (msg == 74)
+            if (m.Msg == Win32.WM_COPYDATA)
             {
                 // Preset to zero, so an unknown name or any exception below replies with 0 tables.
                 m.Result = IntPtr.Zero;
@@ -524,7 +523,7 @@ namespace Scanner
             if (e.RowIndex == -1)
             {
                 //Spalten-Icon
-                if ((e.ColumnIndex == 32))
+                if ((e.ColumnIndex == (int)TColumn.Currency))
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -535,7 +534,7 @@ namespace Scanner
                     m_ImageList.Draw(e.Graphics, pp, 3);
                     e.Handled = true;
                 }
-                else if (e.ColumnIndex == 8)
+                else if (e.ColumnIndex == (int)TColumn.TTSpeed)
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -546,7 +545,7 @@ namespace Scanner
                     m_ImageListSmall.Draw(e.Graphics, pp, 0);
                     e.Handled = true;
                 }
-                else if (e.ColumnIndex == 9)
+                else if (e.ColumnIndex == (int)TColumn.TTAnte)
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -558,7 +557,7 @@ namespace Scanner
                     e.Handled = true;
                 }
 
-                else if (e.ColumnIndex == 5)
+                else if (e.ColumnIndex == (int)TColumn.TTCap)
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -570,7 +569,7 @@ namespace Scanner
                     e.Handled = true;
                 }
 
-                else if (e.ColumnIndex == 6)
+                else if (e.ColumnIndex == (int)TColumn.TTDeep)
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -582,7 +581,7 @@ namespace Scanner
                     e.Handled = true;
                 }
 
-                else if (e.ColumnIndex == 7)
+                else if (e.ColumnIndex == (int)TColumn.TTJackpot)
                 {
                     e.PaintBackground(e.ClipBounds, false);
                     Point pp = e.CellBounds.Location;
@@ -749,7 +748,7 @@ namespace Scanner
 
             // Columns 18, 19 and 20 show the Buddy, Regular and Friend flags. Image 2 marks a set
             // flag and image 9 a cleared one.
-            if ((e.ColumnIndex == 18) && (e.RowIndex > -1))
+            if ((e.ColumnIndex == (int)AllPColumn.Buddy) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
 
@@ -764,7 +763,7 @@ namespace Scanner
                     m_ImageList.Draw(e.Graphics, pp, 9);
                 e.Handled = true;
             }
-            else if ((e.ColumnIndex == 19) && (e.RowIndex > -1))
+            else if ((e.ColumnIndex == (int)AllPColumn.Regular) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
 
@@ -781,7 +780,7 @@ namespace Scanner
             }
 
 
-            else if ((e.ColumnIndex == 20) && (e.RowIndex > -1))
+            else if ((e.ColumnIndex == (int)AllPColumn.Friend) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvAllPlayers.Rows[e.RowIndex].DataBoundItem;
 
@@ -803,7 +802,7 @@ namespace Scanner
         {
             // This grid shows the same three flags in columns 16, 17 and 18, so its column indexes
             // differ from dgvAllPlayers.
-            if ((e.ColumnIndex == 16) && (e.RowIndex > -1))
+            if ((e.ColumnIndex == (int)PColumn.Buddy) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
 
@@ -818,7 +817,7 @@ namespace Scanner
                     m_ImageList.Draw(e.Graphics, pp, 9);
                 e.Handled = true;
             }
-            else if ((e.ColumnIndex == 17) && (e.RowIndex > -1))
+            else if ((e.ColumnIndex == (int)PColumn.Regular) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
 
@@ -835,7 +834,7 @@ namespace Scanner
             }
 
 
-            else if ((e.ColumnIndex == 18) && (e.RowIndex > -1))
+            else if ((e.ColumnIndex == (int)PColumn.Friend) && (e.RowIndex > -1))
             {
                 Player tmp = (Player)dgvPlayers.Rows[e.RowIndex].DataBoundItem;
 

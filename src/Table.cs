@@ -428,9 +428,9 @@ namespace Scanner
                     if (_PlayerList[i].BB100 <= 0)
                         numLosers++;
 
-                    // The enum's zero value uses the heads-up threshold, SixMax uses the
+                    // HeadsUp uses the heads-up threshold, SixMax uses the
                     // short-handed one, and every other type uses the full-ring one.
-                    if ((int)Type == 0)
+                    if (Type == TType.HeadsUp)
                     {
                         if (_PlayerList[i].Vpip >= Global.m_stProfile.m_HighVPIPHU)
                             highvpip++;

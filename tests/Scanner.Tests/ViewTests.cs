@@ -311,13 +311,13 @@ namespace Scanner.Tests
                     Assert.Same(a.PlayerList, players.DataSource);
 
                     // The buddy column of the table's players marks Alice at both her tables.
-                    Raise(players, "OnCellClick", new DataGridViewCellEventArgs(16, PlayerRows("dgvPlayers", "Alice")[0].Index));
+                    Raise(players, "OnCellClick", new DataGridViewCellEventArgs((int)PColumn.Buddy, PlayerRows("dgvPlayers", "Alice")[0].Index));
                     Assert.All(PlayerRows("dgvAllPlayers", "Alice"), r => Assert.True(((Player)r.DataBoundItem).Buddy));
                     Assert.Equal(1, a.Buddies);
                     Assert.True(Global.m_Buddies.ContainsKey(PokerRoom.Absolute, "Alice"));
 
                     // The regular column of the all-players grid.
-                    Raise(F<DataGridView>("dgvAllPlayers"), "OnCellClick", new DataGridViewCellEventArgs(19, PlayerRows("dgvAllPlayers", "Bob")[0].Index));
+                    Raise(F<DataGridView>("dgvAllPlayers"), "OnCellClick", new DataGridViewCellEventArgs((int)AllPColumn.Regular, PlayerRows("dgvAllPlayers", "Bob")[0].Index));
                     Assert.Equal(1, a.Regulars);
 
                     // The all-players menu marks the selected players as friends, and unmarks them.
@@ -392,11 +392,11 @@ namespace Scanner.Tests
 
                     // Cancel changes nothing.
                     Ui.Answer<RatingDialog>(d => Ui.Field<NumericUpDown>(d, "nRating").Value = 5, DialogResult.Cancel);
-                    Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs(2, row));
+                    Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs((int)PColumn.Rating, row));
                     Assert.False(Global.m_PlayerRating.m_Rating.ContainsKey("Alice"));
 
                     Ui.Answer<RatingDialog>(d => Ui.Field<NumericUpDown>(d, "nRating").Value = 7, DialogResult.OK);
-                    Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs(2, row));
+                    Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs((int)PColumn.Rating, row));
                     Assert.All(PlayerRows("dgvAllPlayers", "Alice"), r => Assert.Equal(7, ((Player)r.DataBoundItem).Rating));
                     Assert.Equal(7, Global.m_PlayerRating.m_Rating["Alice"]);
                     Assert.Equal(7, ((Table)TableRow("View A (6 max)").DataBoundItem).Rating);
