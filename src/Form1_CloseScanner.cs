@@ -482,7 +482,7 @@ namespace Scanner
             if (p.Hands > Global.m_stProfile.m_Profile)
             {
                 m_iKnownPlayer++;
-                double percentage = Math.Round((double)m_iKnownPlayer / (double)dgvAllPlayers.Rows.Count * 100.0, 2);
+                double percentage = Math.Round((double)m_iKnownPlayer / dgvAllPlayers.Rows.Count * 100.0, 2);
                 lPlayerPercentage.Text = percentage.ToString();
             }
 

@@ -259,7 +259,7 @@ namespace Scanner
                                     // AvgPot 300 with BB 50 gives 6.0. The division is floating
                                     // point, so a BB of zero gives infinity or NaN instead of
                                     // throwing.
-                                    Double deci = (Double)t.AvgPot / t.BB;
+                                    Double deci = t.AvgPot / t.BB;
                                     if (deci < g_TableFilters[i].m_AvgPotMin || deci > g_TableFilters[i].m_AvgPotMax)
                                         continue;
                                 }
@@ -317,7 +317,7 @@ namespace Scanner
 
                                 if (g_TableFilters[i].m_AvgPot)
                                 {
-                                    Double deci = (Double)t.AvgPot / t.BB;
+                                    Double deci = t.AvgPot / t.BB;
                                     if (deci >= g_TableFilters[i].m_AvgPotMin && deci <= g_TableFilters[i].m_AvgPotMax)
                                         return true;
                                 }

@@ -164,7 +164,7 @@ namespace Scanner
             // entry. Only the name comes from the ratings; the other fields are fixed.
             foreach (KeyValuePair<string, double> kvp in Global.m_PlayerRating.m_Rating)
             {
-                slist.Add(new Player(PokerRoom.Party, "", "", kvp.Key, "", "", (ScannedPlayer)null, TType.DontCare, PokerGame.DontCare, (Table)null));
+                slist.Add(new Player(PokerRoom.Party, "", "", kvp.Key, "", "", null, TType.DontCare, PokerGame.DontCare, null));
             }
 
             RatingControl rct = new RatingControl(slist, this);
@@ -410,16 +410,16 @@ namespace Scanner
 
             //Scan
             for (i = 0; i < g_StakeList.Count; i++)
-                if (((Stake)g_StakeList[i]).Scan == true)
-                    sl.Add(((Stake)g_StakeList[i]).Description);
+                if (g_StakeList[i].Scan == true)
+                    sl.Add(g_StakeList[i].Description);
 
             Global.WriteMySettingStringList("lbStakes", sl.ToArray());
 
             //Show
             sl.Clear();
             for (i = 0; i < g_StakeList.Count; i++)
-                if (((Stake)g_StakeList[i]).Show == true)
-                    sl.Add(((Stake)g_StakeList[i]).Description);
+                if (g_StakeList[i].Show == true)
+                    sl.Add(g_StakeList[i].Description);
             Global.WriteMySettingStringList("lbStakesShow", sl.ToArray());
         }
 

@@ -99,7 +99,7 @@ namespace Scanner
                 {
                     // The cast comes before the multiply, so the product and the division run in
                     // double. For example, 3 cold calls out of 12 chances gives 25.
-                    ColdCall = ((double)(SP.DidColdCall) * 100) / (double)SP.CouldColdCall;
+                    ColdCall = ((double)(SP.DidColdCall) * 100) / SP.CouldColdCall;
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace Scanner
                 if (SP.FacingFlopContinuationBet > 0)
                 {
                     // For example, folding to 7 of 10 flop continuation bets gives 70.
-                    FoldToFlopCBet = ((double)(SP.FoldedToFlopContinuationBet) * 100) / (double)SP.FacingFlopContinuationBet;
+                    FoldToFlopCBet = ((double)(SP.FoldedToFlopContinuationBet) * 100) / SP.FacingFlopContinuationBet;
                 }
                 else
                 {

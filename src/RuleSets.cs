@@ -263,7 +263,7 @@ namespace Scanner
 
             // The marker must stay a negative value other than -1, or LoadFromFile would read the
             // file as an older layout.
-            f.Write((Int32)(-2));
+            f.Write(-2);
             f.Write(m_Rules.Count);
             foreach (RuleSet rs in m_Rules)
             {

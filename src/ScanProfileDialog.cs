@@ -519,7 +519,7 @@ namespace Scanner
             // A zero mask adds no conditions. This site leaves the result unchanged.
             if (cbPrima.Checked == true)
             {
-                changes |= (UInt16)0x0000;
+                changes |= 0x0000;
             }
             if (cbIPoker.Checked == true)
             {
@@ -541,22 +541,22 @@ namespace Scanner
 
             if (cbOngame.Checked == true)
             {
-                changes |= (UInt16)0x0000;
+                changes |= 0x0000;
             }
 
             if (cbMerge.Checked == true)
             {
-                changes |= (UInt16)0x0000;
+                changes |= 0x0000;
             }
 
             if (cb888.Checked == true)
             {
-                changes |= (UInt16)0x0000;
+                changes |= 0x0000;
             }
 
             if (this.cbBodog.Checked == true)
             {
-                changes |= (UInt16)0x0000;
+                changes |= 0x0000;
             }
 
             // Each row shows its Yes/No pair only when at least one ticked site set that row's

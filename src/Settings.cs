@@ -316,7 +316,7 @@ namespace Scanner
 			// NumericUpDown rejects a value outside its Minimum..Maximum range with an exception,
 			// so a stored speed outside the designer's range stops the dialog from being
 			// constructed.
-			nSpeed.Value = (decimal)m_profile.m_nSpeed;
+			nSpeed.Value = m_profile.m_nSpeed;
 
 
 			// The sign of the stored value picks the button: zero means no move, negative means

@@ -613,7 +613,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_Buddies;
+                    double Limit = _Buddies;
                     this._BuddiesClr = System.Drawing.Color.Empty;
 
                     // The first rule in list order wins if its inclusive Min..Max range holds the
@@ -650,7 +650,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_Regulars;
+                    double Limit = _Regulars;
                     this._RegularsClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_Regulars.m_Rules)
@@ -683,7 +683,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_Friends;
+                    double Limit = _Friends;
                     this._FriendsClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_Friends.m_Rules)
@@ -716,7 +716,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_Loser;
+                    double Limit = _Loser;
                     this._LoserClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_Loser.m_Rules)
@@ -790,7 +790,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_shorts;
+                    double Limit = _shorts;
                     this._shortsClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_NumShorts.m_Rules)
@@ -1148,7 +1148,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_wl;
+                    double Limit = _wl;
                     this._wlClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_NumWaitlist.m_Rules)
@@ -1324,7 +1324,7 @@ namespace Scanner
 
                 try
                 {
-                    double Limit = (double)_highvpip;
+                    double Limit = _highvpip;
                     this._highvpipClr = System.Drawing.Color.Empty;
 
                     foreach (ColorRule cr in Global.m_clrProfile.m_HighVPIP.m_Rules)
