@@ -499,8 +499,7 @@ namespace Scanner
                     // text is parsed back on every added row, so it must stay numeric. A filter or
                     // parse failure is logged as Stage 6; if MeetFilter throws, the row keeps its
                     // current visibility.
-                    int num = Convert.ToInt32(lPlayerNom.Text) + 1;
-                    lPlayerNom.Text = num.ToString();
+                    lPlayerNom.Text = (Convert.ToInt32(lPlayerNom.Text) + 1).ToString();
                 }
             }
             catch (Exception ex)
@@ -862,8 +861,7 @@ namespace Scanner
 
                 if (dgvTables.Rows[e.RowIndex].Visible)
                 {
-                    int num = Convert.ToInt32(lTableNom.Text) + 1;
-                    lTableNom.Text = num.ToString();
+                    lTableNom.Text = (Convert.ToInt32(lTableNom.Text) + 1).ToString();
                 }
             }
             catch (Exception)

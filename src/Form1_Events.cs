@@ -130,8 +130,7 @@ namespace Scanner
                         end = Line.Length;
                     else
                         end = Line.IndexOf(LastSearch, start);
-                    string Result = Line.Substring(start, (end - start));
-                    return Result.Trim();
+                    return Line.Substring(start, (end - start)).Trim();
                 }
                 else
                 {
@@ -143,8 +142,7 @@ namespace Scanner
                         end = Line.Length;
                     else
                         end = Line.IndexOf(LastSearch, start);
-                    string Result = Line.Substring(start, (end - start));
-                    return Result.Trim();
+                    return Line.Substring(start, (end - start)).Trim();
                 }
             }
             catch

@@ -644,8 +644,7 @@ namespace Scanner
             // If every selected row is hidden, an empty array is still passed on.
             if (dgvTables.SelectedRows.Count > 0)
             {
-                Table[] tables = getSelectedTables();
-                this.JoinTableClick(tables);
+                this.JoinTableClick(getSelectedTables());
             }                
         }        
     }

@@ -246,8 +246,7 @@ namespace Scanner
             catch (Exception)
             {
                 Global.m_Log.AddToLog("Error loading table type icons #2.\n\n", false);
-                Bitmap emptyimage = new Bitmap(8, 8);
-                Global.m_TableTypeIconList.Add(emptyimage);
+                Global.m_TableTypeIconList.Add(new Bitmap(8, 8));
             }
 
             Global.m_Log.AddToLog("j", false);

@@ -678,8 +678,7 @@ namespace Scanner
                     {
                         if (sa[j].IndexOf('/') > -1)
                         {
-                            String s = sa[j].Substring(sa[j].IndexOf('/') + 1);
-                            TS.Add(s);
+                            TS.Add(sa[j].Substring(sa[j].IndexOf('/') + 1));
                         }
                     }
 

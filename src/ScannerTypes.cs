@@ -536,8 +536,7 @@ namespace Scanner
 
                     // C# evaluates the arguments left to right, so the bytes are read as R, G, B.
                     // Alpha is not stored, so loaded colours are opaque.
-                    Color c = Color.FromArgb(br.ReadByte(), br.ReadByte(), br.ReadByte());
-                    cr.Color = c;
+                    cr.Color = Color.FromArgb(br.ReadByte(), br.ReadByte(), br.ReadByte());
                     cr.Type = (TType)br.ReadInt32();
                     cr.PGame = (PokerGame)br.ReadInt32();
                     rules.AddRule(cr);

@@ -839,8 +839,7 @@ namespace Scanner
         {
             if (dgvRules.SelectedRows.Count > 0)
             {
-                RuleSet Rs = (RuleSet)dgvRules.SelectedRows[0].DataBoundItem;                
-                Rules.m_Rules.Add(new RuleSet(Rs));                
+                Rules.m_Rules.Add(new RuleSet((RuleSet)dgvRules.SelectedRows[0].DataBoundItem));
             }
         }
         /// <summary>

@@ -159,9 +159,7 @@ namespace Scanner
         /// </summary>
         public static bool MyContains(string first, string second)
         {
-            string tmp = first.Replace('l','I');
-            string tmp2 = second.Replace('l', 'I');
-            return tmp.Contains(tmp2);
+            return first.Replace('l','I').Contains(second.Replace('l', 'I'));
 
         }
 
@@ -190,8 +188,7 @@ namespace Scanner
 
                         if ((j & 0x10000) != 0x10000)
                         {
-                            int index = Convert.ToInt32(lo[i].Substring(0, lo[i].IndexOf(';')));
-                            return index;
+                            return Convert.ToInt32(lo[i].Substring(0, lo[i].IndexOf(';')));
                         }
 
                 }
