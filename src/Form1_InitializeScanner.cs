@@ -1502,67 +1502,67 @@ namespace Scanner
             tableLayoutPanel1.SetColumnSpan(progress, 6); //So groupBox will not force tablelayoutpanelel to grow
             // setup tooltips (Toolbar)
             #region ToolTipInit
-            ToolTip tpp = new ToolTip();
+            ToolTip ttClearCache = new ToolTip();
             // AutoPopDelay is 30000 ms, so toolbar tips stay up for 30 seconds. They appear after
             // 500 ms.
-            tpp.AutoPopDelay = 30000;
-            tpp.InitialDelay = 500;
-            tpp.ReshowDelay = 300;
-            tpp.ShowAlways = true;
-            tpp.SetToolTip(pbClearCache, "The scanner remembers a players statistics in it's 'Player Cache'.\nClear the cache if you want the most recent playerstatistics (in case you imported some new hands)."
+            ttClearCache.AutoPopDelay = 30000;
+            ttClearCache.InitialDelay = 500;
+            ttClearCache.ReshowDelay = 300;
+            ttClearCache.ShowAlways = true;
+            ttClearCache.SetToolTip(pbClearCache, "The scanner remembers a players statistics in it's 'Player Cache'.\nClear the cache if you want the most recent playerstatistics (in case you imported some new hands)."
             +"\nIf you want the scanner to clear the cache automatically refer to the 'settings' please.");
-            ToolTip tp1 = new ToolTip();
-            tp1.AutoPopDelay = 30000;
-            tp1.InitialDelay = 500;
-            tp1.ReshowDelay = 300;
-            tp1.ShowAlways = true;
-            tp1.SetToolTip(pbBuddies, "Edit Buddy List\n");
+            ToolTip ttBuddies = new ToolTip();
+            ttBuddies.AutoPopDelay = 30000;
+            ttBuddies.InitialDelay = 500;
+            ttBuddies.ReshowDelay = 300;
+            ttBuddies.ShowAlways = true;
+            ttBuddies.SetToolTip(pbBuddies, "Edit Buddy List\n");
             
-            ToolTip tp2 = new ToolTip();
-            tp2.AutoPopDelay = 30000;
-            tp2.InitialDelay = 500;
-            tp2.ReshowDelay = 300;
-            tp2.ShowAlways = true;
-            tp2.SetToolTip(pbFriends, "Edit Friends List\n");
+            ToolTip ttFriends = new ToolTip();
+            ttFriends.AutoPopDelay = 30000;
+            ttFriends.InitialDelay = 500;
+            ttFriends.ReshowDelay = 300;
+            ttFriends.ShowAlways = true;
+            ttFriends.SetToolTip(pbFriends, "Edit Friends List\n");
 
-            ToolTip tp3 = new ToolTip();
-            tp3.AutoPopDelay = 30000;
-            tp3.InitialDelay = 500;
-            tp3.ReshowDelay = 300;
-            tp3.ShowAlways = true;
-            tp3.SetToolTip(pbRegulars, "Edit Regular List\n");
+            ToolTip ttRegulars = new ToolTip();
+            ttRegulars.AutoPopDelay = 30000;
+            ttRegulars.InitialDelay = 500;
+            ttRegulars.ReshowDelay = 300;
+            ttRegulars.ShowAlways = true;
+            ttRegulars.SetToolTip(pbRegulars, "Edit Regular List\n");
             
-            ToolTip tp31 = new ToolTip();
-            tp31.AutoPopDelay = 30000;
-            tp31.InitialDelay = 500;
-            tp31.ReshowDelay = 300;
-            tp31.ShowAlways = true;
-            tp31.SetToolTip(pbAlias, "Edit Player Alias\n\nSometimes the scanner can not recognize a players name." +
+            ToolTip ttAlias = new ToolTip();
+            ttAlias.AutoPopDelay = 30000;
+            ttAlias.InitialDelay = 500;
+            ttAlias.ReshowDelay = 300;
+            ttAlias.ShowAlways = true;
+            ttAlias.SetToolTip(pbAlias, "Edit Player Alias\n\nSometimes the scanner can not recognize a players name." +
                 "\nIf you notice such a player you can add an alias." +
                 "\nThis way the scanner can recognize the player anyway");
 
-            ToolTip tp4 = new ToolTip();
-            tp4.AutoPopDelay = 30000;
-            tp4.InitialDelay = 500;
-            tp4.ReshowDelay = 300;
-            tp4.ShowAlways = true;
-            tp4.SetToolTip(button5, "Database\n");
+            ToolTip ttDatabase = new ToolTip();
+            ttDatabase.AutoPopDelay = 30000;
+            ttDatabase.InitialDelay = 500;
+            ttDatabase.ReshowDelay = 300;
+            ttDatabase.ShowAlways = true;
+            ttDatabase.SetToolTip(button5, "Database\n");
 
-            ToolTip tp5 = new ToolTip();
-            tp5.AutoPopDelay = 30000;
-            tp5.InitialDelay = 500;
-            tp5.ReshowDelay = 300;
-            tp5.ShowAlways = true;
-            tp5.SetToolTip(pbSettings, "Edit Settings\n");
+            ToolTip ttSettings = new ToolTip();
+            ttSettings.AutoPopDelay = 30000;
+            ttSettings.InitialDelay = 500;
+            ttSettings.ReshowDelay = 300;
+            ttSettings.ShowAlways = true;
+            ttSettings.SetToolTip(pbSettings, "Edit Settings\n");
 
-            ToolTip tp6 = new ToolTip();
-            tp6.AutoPopDelay = 30000;
-            tp6.InitialDelay = 500;
-            tp6.ReshowDelay = 300;
-            tp6.ShowAlways = true;
-            tp6.SetToolTip(cbSmooth, "Toggle Font Smoothing (Clear Type Fonts)\n" +
-                                     "A client side scan requires the font smoothing to be disabled.\n\n" +
-                                     "A red button indicates that the font smoothing is enabled.");
+            ToolTip ttSmooth = new ToolTip();
+            ttSmooth.AutoPopDelay = 30000;
+            ttSmooth.InitialDelay = 500;
+            ttSmooth.ReshowDelay = 300;
+            ttSmooth.ShowAlways = true;
+            ttSmooth.SetToolTip(cbSmooth, "Toggle Font Smoothing (Clear Type Fonts)\n" +
+                                          "A client side scan requires the font smoothing to be disabled.\n\n" +
+                                          "A red button indicates that the font smoothing is enabled.");
             #endregion
 
             // setup context menu for players datagridview
