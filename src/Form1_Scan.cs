@@ -286,8 +286,9 @@ namespace Scanner
                             {
                                 MessageBox.Show(ex.ToString());
                             }
-                            // This is the percentage of rows done, e.g. row 3 of 12 gives 25.
-                            worker.ReportProgress(j * 100 / count);
+                            // This is the percentage of rows done, e.g. row 3 of 12 gives 25, and
+                            // 100 once the lobby has shrunk to j rows or fewer.
+                            worker.ReportProgress(count > j ? j * 100 / count : 100);
                             if (worker.CancellationPending)
                             {
                                 e.Cancel = true;
@@ -370,8 +371,8 @@ namespace Scanner
                                         // skipped.
                                         string[] row = tables[l].Split('\n');
                                         ts = (TStruc)int.Parse(row[1]);
-                                        pg = (PokerGame)int.Parse(row[2]);
-                                        Table table = new Table(PokerRoom.Absolute, row[0], ts, row[3], row[4], row[5], row[6], pg, row[7]);
+                                        PokerGame game = (PokerGame)int.Parse(row[2]);
+                                        Table table = new Table(PokerRoom.Absolute, row[0], ts, row[3], row[4], row[5], row[6], game, row[7]);
                                         table.Currency = row[10];
                                         // The age is ':'-separated, with minutes in [1] and
                                         // seconds in [2]. For example, "0:04:12" gives "Scaned: 04

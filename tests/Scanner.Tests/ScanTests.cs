@@ -143,6 +143,28 @@ namespace Scanner.Tests
             Table everest = null;
             Ui.Run(() => everest = new Table(PokerRoom.Everest, "Everest", TStruc.NL, "3/6", "5/6", "0", "10", PokerGame.Holdem, "30"));
             Assert.False((bool)Ui.Call(Ui.Scanner, "MeetScanFilter", everest, new SortableBindingList<ScanProfile> { sp }));
+
+            // A lobby that empties while the first table is read ends the pass without an error.
+            string lobby = Path.Combine(Ui.AppPath, "Lobby", "absolute.txt");
+            File.WriteAllLines(lobby, File.ReadAllLines(lobby).Take(13));
+            System.Exception error = null;
+            System.ComponentModel.BackgroundWorker worker = Ui.Field<System.ComponentModel.BackgroundWorker>(Ui.Scanner, "bwScanABS");
+            System.ComponentModel.RunWorkerCompletedEventHandler completed = (sender, args) => error = args.Error;
+            worker.RunWorkerCompleted += completed;
+            try
+            {
+                ManualScan("cbAbsolute");
+                Ui.Run(() => Ui.Field<Button>(Ui.Scanner, "pbScanABS").PerformClick());
+                System.Threading.Thread.Sleep(1500);
+                File.WriteAllText(lobby, "");
+                WaitForScan();
+                Assert.Null(error);
+            }
+            finally
+            {
+                worker.RunWorkerCompleted -= completed;
+                Ui.CopyLobby();
+            }
         }
 
         [Fact]
